@@ -1,0 +1,24 @@
+using Telsavel.ZalreRix.Interface;
+
+namespace Telsavel.ZalreRixClient.Converters
+{
+    public static class KitLabelHelper
+    {
+        /// <summary>
+        /// Both None and undefined values show as unlabelled.
+        /// </summary>
+        public static string ToDisplay(this eKitLabel label)
+        {
+            switch (label)
+            {
+                case eKitLabel.KitA:
+                    return "Комплект А";
+                case eKitLabel.KitB:
+                    return "Комплект В";
+                case eKitLabel.None:
+                default:
+                    return "Без метки";
+            }
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Globalization;
+using Avalonia.Data.Converters;
+using Telsavel.ZalreRix.Interface;
+
+namespace Telsavel.ZalreRixClient.Converters
+{
+    /// <summary>
+    /// Rating as Russian text, using the same wording as RatigHelper.ToDisplay.
+    /// </summary>
+    public class RatingConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            // A non-rating value gets "Запрещено", which is not a rating text. ConvertBack turns
+            // it into Unknown.
+            if (!(value is eRating))
+            {
+                return "Запрещено";
+            }
+
+            return ((eRating) value) switch
+            {
+                eRating.Unknown => "Неизвестно",
+                eRating.Deterioration => "Ухудшение",
+                eRating.Accident => "Авария",
+                eRating.Normal => "Норма",
+                _ => "Неизвестно"
+            };
+
+            
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            var status = value.ToString();
+            if (status == "Ухудшение") return eRating.Deterioration;
+            if (status == "Авария") return eRating.Accident;
+            if (status == "Норма") return eRating.Normal;
+
+
+            return eRating.Unknown;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Threading.Tasks;
+
+namespace Telsavel.ZalreRixServer.Services.Client
+    {
+        public class ClientService
+        {
+            private readonly ClientRpcServer _server;
+            public ClientService()
+                {
+                    _server = new ClientRpcServer();
+                }
+
+            public async Task Init(KitService kitServie)
+                {
+                    var clientService = new ClientRpcService(kitServie);
+                    await Task.Factory.StartNew(() =>
+                        { _server.Init(clientService); });
+                }
+        }
+    }
