@@ -1,0 +1,9 @@
+namespace Telsavel.ZalreRixServer.Services
+{
+    public enum eServiceStatus
+    {
+        NotInit,
+        Work,
+        Alarm,
+    }
+}
