@@ -47,14 +47,14 @@ namespace Telsavel.ZalreRixServer.Services
             src.ReceivedTime = DateTime.UtcNow.ToString(CultureInfo.InvariantCulture);
             src.SolutionStatus = packet.SolutionStatus.ToString();
             // Coordinates, Delta and Rating only count for a Computed solution. Any other status
-            // zeroes them and forces Red.
+            // zeroes them and forces Alarm.
             src.Longitude = Equals(packet.SolutionStatus, Parsers.ComNav.eSolutionStatus.Computed) ? packet.Longitude : 0;
             src.Latitude = Equals(packet.SolutionStatus, Parsers.ComNav.eSolutionStatus.Computed) ? packet.Latitude : 0;
             // Delta is the distance in metres from the configured reference coordinates.
             src.Delta = Equals(packet.SolutionStatus, Parsers.ComNav.eSolutionStatus.Computed)
                 ? GetDelta(packet.Latitude, packet.Longitude, ZalreRixConfig.Latitude, ZalreRixConfig.Longitude) : 0;
             src.Rating = Equals(packet.SolutionStatus, Parsers.ComNav.eSolutionStatus.Computed)
-              ? GetRating(src.Delta, packet.SolutionStatus.ToString()) : eRating.Red;
+              ? GetRating(src.Delta, packet.SolutionStatus.ToString()) : eRating.Alarm;
             // Standard deviations, time and satellite counts are copied for every status,
             // including non-computed ones.
             src.LatitudeSt = packet.LatitudeSd;
@@ -90,18 +90,18 @@ namespace Telsavel.ZalreRixServer.Services
         }
 
         /// <summary>
-        /// Green needs the Computed status and Delta no greater than Premission, so equality is
-        /// Green. Premission is compared directly with metres. Example: with Premission 5, Delta
-        /// 3.2 is Green and 7 is Red.
+        /// Norm needs the Computed status and Delta no greater than Premission, so equality is
+        /// Norm. Premission is compared directly with metres. Example: with Premission 5, Delta
+        /// 3.2 is Norm and 7 is Alarm.
         /// </summary>
         private static eRating GetRating(double delta, string solStatus)
         {
             if (solStatus == eSolutionStatus.Computed.ToString() && delta <= ZalreRixConfig.Premission)
             {
-                return eRating.Green;
+                return eRating.Norm;
             }
 
-            return eRating.Red;
+            return eRating.Alarm;
         }
 
         /// <summary>
