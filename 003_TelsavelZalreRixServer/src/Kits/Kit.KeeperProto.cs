@@ -36,9 +36,9 @@ namespace Telsavel.ZalreRixServer.Kits
         {
             Label = ZalreRixConfig.Label;
             EnableComplexAutomationByDefault = ZalreRixConfig.EnableComplexAutomationByDefault;
-            Solutions.Add(new Solution() {Title = eConstellation.Complex.ToString()});
-            Solutions.Add(new Solution() {Title = eConstellation.GLONASS.ToString()});
-            Solutions.Add(new Solution() {Title = eConstellation.GPS.ToString()});
+            Solutions.Add(new Solution() {Title = eConstellation.Gpsglonass.ToString()});
+            Solutions.Add(new Solution() {Title = eConstellation.Glonass.ToString()});
+            Solutions.Add(new Solution() {Title = eConstellation.Gps.ToString()});
             _rnd = new Random(DateTime.Now.Millisecond);
         }
 
@@ -47,7 +47,7 @@ namespace Telsavel.ZalreRixServer.Kits
 
         private Rating _rating = Rating.Unknown;
         private State _state = State.Off;
-        private eRating _remoteRating = eRating.Unknown;
+        private eRating _remoteRating = eRating.Undef;
         private eState _remoteState = eState.Off;
         private readonly Subject<Kit> _onKitRatingsChange = new Subject<Kit>();
 
@@ -151,6 +151,7 @@ namespace Telsavel.ZalreRixServer.Kits
 
         private void EnablePiConnection()
         {
+            DisablePiConnection();
             _cancel = new CancellationTokenSource();
             _ip = new TcpClient(ZalreRixConfig.PiIP, ZalreRixConfig.PiPort);
             _timer = Observable
@@ -303,16 +304,16 @@ namespace Telsavel.ZalreRixServer.Kits
 
             var ratingGlonassStr = GetStringFromEnum(Solutions
                 .FirstOrDefault(
-                    soln => soln.Title == eConstellation.GLONASS.ToString())
+                    soln => soln.Title == eConstellation.Glonass.ToString())
                 ?.Rating);
 
             var ratingGpsStr = GetStringFromEnum(Solutions.FirstOrDefault(soln =>
-                    soln.Title == eConstellation.GPS.ToString())
+                    soln.Title == eConstellation.Gps.ToString())
                 ?.Rating);
 
             var ratingGlonassGpsStr = GetStringFromEnum(Solutions
                 .FirstOrDefault(
-                    soln => soln.Title == eConstellation.Complex.ToString())
+                    soln => soln.Title == eConstellation.Gpsglonass.ToString())
                 ?.Rating);
 
             var str =
@@ -324,13 +325,13 @@ namespace Telsavel.ZalreRixServer.Kits
             _ip?.GetStream().Write(_startStopBytes, 1, 1);
         }
 
-        private eRating GetIntegralRating(eRating localRating = eRating.Unknown, eState localState = eState.Off,
-            eRating remoteRating = eRating.Unknown, eState remoteState = eState.Off)
+        private eRating GetIntegralRating(eRating localRating = eRating.Undef, eState localState = eState.Off,
+            eRating remoteRating = eRating.Undef, eState remoteState = eState.Off)
         {
             eRating firstComponentRating =
-                localState == eState.Off ? eRating.Unknown : localRating;
+                localState == eState.Off ? eRating.Undef : localRating;
             eRating secondComponentRating =
-                remoteState == eState.Off ? eRating.Unknown : remoteRating;
+                remoteState == eState.Off ? eRating.Undef : remoteRating;
 
             if (firstComponentRating == eRating.Norm && secondComponentRating == eRating.Norm)
                 return eRating.Norm;
@@ -349,7 +350,7 @@ namespace Telsavel.ZalreRixServer.Kits
             if (rating.HasValue)
                 switch (rating.Value)
                 {
-                    case eRating.Unknown:
+                    case eRating.Undef:
                         return "unkn";
                     case eRating.Norm:
                         return "ok";
@@ -409,7 +410,7 @@ namespace Telsavel.ZalreRixServer.Kits
         public static Rating Norm => new Rating(eRating.Norm);
         public static Rating Warn => new Rating(eRating.Warn);
         public static Rating Alarm => new Rating(eRating.Alarm);
-        public static Rating Unknown => new Rating(eRating.Unknown);
+        public static Rating Unknown => new Rating(eRating.Undef);
 
         public bool Equals(Rating other)
         {

@@ -24,13 +24,13 @@ namespace Telsavel.ZalreRixServer.Services
         private eServiceStatus _status;
         private ZalreRix.Interface.Solution _currentSolution;
         /// <summary>
-        /// Both ratings start at Danger, which the status handlers never assign. The first status
+        /// Both ratings start at Warn, which the status handlers never assign. The first status
         /// event therefore always counts as a change and writes a rating record.
         /// </summary>
-        private ZalreRix.Interface.eRating _dbRating = ZalreRix.Interface.eRating.Danger;
-        private ZalreRix.Interface.eRating _recRating = ZalreRix.Interface.eRating.Danger;
+        private ZalreRix.Interface.eRating _dbRating = ZalreRix.Interface.eRating.Warn;
+        private ZalreRix.Interface.eRating _recRating = ZalreRix.Interface.eRating.Warn;
         private bool _psrPositionReaded;
-        private ZalreRix.Interface.eConstellation _currentConstellation = ZalreRix.Interface.eConstellation.GpsGlonass;
+        private ZalreRix.Interface.eConstellation _currentConstellation = ZalreRix.Interface.eConstellation.Gpsglonass;
 
         public KitService()
         {
@@ -42,16 +42,16 @@ namespace Telsavel.ZalreRixServer.Services
             _mongo.OnStatusChange.Subscribe(a =>
             {
                 UpdateStatus(a);
-                // Work maps to Unknown and every other database status maps to Alarm. Assigning
+                // Work maps to Undef and every other database status maps to Alarm. Assigning
                 // through the property writes a kit rating record only when the value changes.
-                DbRating = a == eServiceStatus.Work ? ZalreRix.Interface.eRating.Unknown : ZalreRix.Interface.eRating.Alarm;
+                DbRating = a == eServiceStatus.Work ? ZalreRix.Interface.eRating.Undef : ZalreRix.Interface.eRating.Alarm;
             });
             _receiver = new ReceiverService();
             _receiver.OnStatusChange.Subscribe(a =>
             {
                 UpdateStatus(a);
                 // The receiver rating follows the same mapping as the database rating.
-                RecRating = a == eServiceStatus.Work ? ZalreRix.Interface.eRating.Unknown : ZalreRix.Interface.eRating.Alarm;
+                RecRating = a == eServiceStatus.Work ? ZalreRix.Interface.eRating.Undef : ZalreRix.Interface.eRating.Alarm;
             });
             // Set after the subscriptions so that the NotInit event goes out through
             // _onStatusChange. Because _status starts at its default value, this only raises an
@@ -170,7 +170,7 @@ namespace Telsavel.ZalreRixServer.Services
             // Set directly, not through UpdateStatus, so the service reports Work once Init
             // completes whatever the child statuses are.
             Status = eServiceStatus.Work;
-            CurrentKit.Status = ZalreRix.Interface.eStatus.Norm;
+            CurrentKit.Status = ZalreRix.Interface.eStatus.Work;
         }
 
         /// <summary>
@@ -476,7 +476,7 @@ namespace Telsavel.ZalreRixServer.Services
             _logger.Trace("New Ps Range Position: {0} | {1};{2}", packet.SolutionStatus, packet.Longitude,
                 packet.Latitude);
             // The solution for the active system is found by its Title matching the constellation
-            // enum name, for example "GpsGlonass". If no solution has that title, nothing is
+            // enum name, for example "Gpsglonass". If no solution has that title, nothing is
             // updated.
             _currentSolution = _kit.Solutions.FirstOrDefault(a => a.Title == _currentConstellation.ToString());
             if (_currentSolution != null)
@@ -511,7 +511,7 @@ namespace Telsavel.ZalreRixServer.Services
         }
 
         /// <summary>
-        /// Cycles GpsGlonass -&gt; Glonass -&gt; Gps -&gt; GpsGlonass. The current system and the
+        /// Cycles Gpsglonass -&gt; Glonass -&gt; Gps -&gt; Gpsglonass. The current system and the
         /// read flag change only when the receiver accepts the command. If it does not, the system
         /// stays the same and positions stay blocked by the flag.
         /// </summary>
@@ -530,12 +530,12 @@ namespace Telsavel.ZalreRixServer.Services
                 case ZalreRix.Interface.eConstellation.Gps:
                     if (await EnableGpsGlonass())
                     {
-                        _currentConstellation = ZalreRix.Interface.eConstellation.GpsGlonass;
+                        _currentConstellation = ZalreRix.Interface.eConstellation.Gpsglonass;
                         _psrPositionReaded = false;
                     }
 
                     break;
-                case ZalreRix.Interface.eConstellation.GpsGlonass:
+                case ZalreRix.Interface.eConstellation.Gpsglonass:
                     if (await EnableGlonass())
                     {
                         _currentConstellation = ZalreRix.Interface.eConstellation.Glonass;
@@ -574,10 +574,9 @@ namespace Telsavel.ZalreRixServer.Services
                 sb.AppendLine($"{solution.SolDateTime};{solution.Title};{solution.SolutionStatus};{solution.Latitude};{solution.Longitude};{solution.Delta};{solution.Rating}");
             }
             // The file goes to the process working directory and is named by the local time of the
-            // export. DateTime formatting replaces "/" with the current culture's date separator.
-            // Two exports of the same kind in the same second write to the same name, and the
+            // export. Two exports of the same kind in the same second write to the same name, and the
             // second one overwrites the first.
-            await File.WriteAllTextAsync("Solutions" + DateTime.Now.ToString("yyyy/MM/dd_HH/mm/ss") + ".csv",
+            await File.WriteAllTextAsync("Solutions" + DateTime.Now.ToString("yyyy.MM.dd_HH.mm.ss") + ".csv",
                 sb.ToString(),
                 Encoding.UTF8);
             // Always returns true. Database or file errors surface as exceptions, not as false.
@@ -599,7 +598,7 @@ namespace Telsavel.ZalreRixServer.Services
             {
                 sb.AppendLine($"{solution.ReceivedTime};{solution.Prn};{solution.freqo};{solution.satType};{solution.Reserved1};{solution.eWeek};{solution.eTime};{solution.tOffset};{solution.Nt};{solution.Reserved2};{solution.issue};{solution.health};{solution.posX};{solution.posY};{solution.posZ};{solution.velX};{solution.velY};{solution.velZ};{solution.LsAccX};{solution.LsAccY};{solution.LsAccZ};{solution.tau_n};{solution.delta_tau_n};{solution.gamma};{solution.Tk};{solution.P};{solution.Ft};{solution.age};{solution.Flags}");
             }
-            await File.WriteAllTextAsync("GloEphem" + DateTime.Now.ToString("yyyy/MM/dd_HH/mm/ss") + ".csv",
+            await File.WriteAllTextAsync("GloEphem" + DateTime.Now.ToString("yyyy.MM.dd_HH.mm.ss") + ".csv",
                 sb.ToString(),
                 Encoding.UTF8);
             return true;
@@ -618,11 +617,9 @@ namespace Telsavel.ZalreRixServer.Services
                 "Дата/Время;wSize;blFlag;bHealth;Prn;bReserved;uMsgID;m_wIdleTime;iodc;accuracy;week;iode;tow;toe;toc;af0;af1;af2;Ms0;deltan;es;roota;omega0;i0;ws;omegaot;itoet;Cuc;Cus;Crc;Crs;Cic;Cis;tgd;tgd2");
             foreach (var solution in solutions)
             {
-                // Rows in this export are written without the leading date/time value that the
-                // header names.
-                sb.AppendLine($"{solution.wSize};{solution.blFlag};{solution.bHealth};{solution.Prn};{solution.bReserved};{solution.uMsgID};{solution.m_wIdleTime};{solution.iodc};{solution.accuracy};{solution.week};{solution.iode};{solution.tow};{solution.toe};{solution.toc};{solution.af0};{solution.af1};{solution.af2};{solution.Ms0};{solution.deltan};{solution.es};{solution.roota};{solution.omega0};{solution.i0};{solution.ws};{solution.omegaot};{solution.itoet};{solution.Cuc};{solution.Cus};{solution.Crc};{solution.Crs};{solution.Cic};{solution.Cis};{solution.tgd};{solution.tgd2}");
+                sb.AppendLine($"{solution.ReceivedTime};{solution.wSize};{solution.blFlag};{solution.bHealth};{solution.Prn};{solution.bReserved};{solution.uMsgID};{solution.m_wIdleTime};{solution.iodc};{solution.accuracy};{solution.week};{solution.iode};{solution.tow};{solution.toe};{solution.toc};{solution.af0};{solution.af1};{solution.af2};{solution.Ms0};{solution.deltan};{solution.es};{solution.roota};{solution.omega0};{solution.i0};{solution.ws};{solution.omegaot};{solution.itoet};{solution.Cuc};{solution.Cus};{solution.Crc};{solution.Crs};{solution.Cic};{solution.Cis};{solution.tgd};{solution.tgd2}");
             }
-            await File.WriteAllTextAsync("GpsEphem" + DateTime.Now.ToString("yyyy/MM/dd_HH/mm/ss") + ".csv",
+            await File.WriteAllTextAsync("GpsEphem" + DateTime.Now.ToString("yyyy.MM.dd_HH.mm.ss") + ".csv",
                 sb.ToString(),
                 Encoding.UTF8);
             return true;
@@ -643,7 +640,7 @@ namespace Telsavel.ZalreRixServer.Services
             {
                 sb.AppendLine($"{solution.UtcTime};{solution.PrnSlot};{solution.PsRange};{solution.Dopp};{solution.CN0}");
             }
-            await File.WriteAllTextAsync("SatelliteDetail" + DateTime.Now.ToString("yyyy/MM/dd_HH/mm/ss") + ".csv",
+            await File.WriteAllTextAsync("SatelliteDetail" + DateTime.Now.ToString("yyyy.MM.dd_HH.mm.ss") + ".csv",
                 sb.ToString(),
                 Encoding.UTF8);
             return true;
@@ -664,7 +661,7 @@ namespace Telsavel.ZalreRixServer.Services
             {
                 sb.AppendLine($"{solution.UtcTime};{solution.DbRating};{solution.RecRating};{solution.Rating};{solution.State};{solution.RemoteRating};{solution.RemoteState}");
             }
-            await File.WriteAllTextAsync("KitRating" + DateTime.Now.ToString("yyyy/MM/dd_HH/mm/ss") + ".csv",
+            await File.WriteAllTextAsync("KitRating" + DateTime.Now.ToString("yyyy.MM.dd_HH.mm.ss") + ".csv",
                 sb.ToString(),
                 Encoding.UTF8);
             return true;

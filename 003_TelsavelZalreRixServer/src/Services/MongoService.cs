@@ -336,12 +336,10 @@ namespace Telsavel.ZalreRixServer.Services
         public async Task<List<MongoPsrPosition>> GetSolutions(DateTime start, DateTime end)
         {
             var f = Builders<MongoPsrPosition>.Filter;
-            // Both bounds are cut to midnight of their day and both comparisons are strict. For
-            // start at 15:00 on day D and end at 09:00 on day E, the result holds records after
-            // 00:00 of D and before 00:00 of E. Records stamped exactly at midnight of D are not
-            // returned, and nothing from day E itself is returned. When start and end fall on the
-            // same day, the result is always empty.
-            var filter = f.Gt(_ => _.ReceivedTime, start.Date) & f.Lt(_ => _.ReceivedTime, end.Date);
+            // Both bounds are cut to midnight of their day, and the end day is included whole. For
+            // start at 15:00 on day D and end at 09:00 on day E, the result holds records from
+            // 00:00 of D up to, but not including, 00:00 of the day after E.
+            var filter = f.Gte(_ => _.ReceivedTime, start.Date) & f.Lt(_ => _.ReceivedTime, end.Date.AddDays(1));
             // There is no Limit, so the whole date range is loaded into memory in one list.
             return await _psrPositions.Find(filter).ToListAsync();
         }
@@ -633,9 +631,8 @@ namespace Telsavel.ZalreRixServer.Services
         public async Task<List<MongoSatelliteDetail>> GetSatelliteDetails(DateTime start, DateTime end)
         {
             var f = Builders<MongoSatelliteDetail>.Filter;
-            // The same day-truncated, both-ends-exclusive window as GetSolutions(start, end). The
-            // end day itself is never included.
-            var filter = f.Gt(_ => _.ReceivedTime, start.Date) & f.Lt(_ => _.ReceivedTime, end.Date);
+            // The same whole-day window as GetSolutions(start, end).
+            var filter = f.Gte(_ => _.ReceivedTime, start.Date) & f.Lt(_ => _.ReceivedTime, end.Date.AddDays(1));
             return await _satelliteDetails.Find(filter).ToListAsync();
         }
 
@@ -772,9 +769,9 @@ namespace Telsavel.ZalreRixServer.Services
         public async Task<List<MongoKitRating>> GetKitRatings(DateTime start, DateTime end)
         {
             var f = Builders<MongoKitRating>.Filter;
-            // The same day-truncated, exclusive-at-both-ends window as the other date queries. It
-            // compares against the local-time ReceivedTime that AddKitRating stores.
-            var filter = f.Gt(_ => _.ReceivedTime, start.Date) & f.Lt(_ => _.ReceivedTime, end.Date);
+            // The same whole-day window as the other date queries. It compares against the
+            // local-time ReceivedTime that AddKitRating stores.
+            var filter = f.Gte(_ => _.ReceivedTime, start.Date) & f.Lt(_ => _.ReceivedTime, end.Date.AddDays(1));
             return await _kitRatings.Find(filter).ToListAsync();
         }
 
@@ -877,9 +874,9 @@ namespace Telsavel.ZalreRixServer.Services
         public async Task<List<MongoGloEphemeris>> GetGloEphems(DateTime start, DateTime end)
         {
             var f = Builders<MongoGloEphemeris>.Filter;
-            // The window runs from midnight of the start day up to, but not including, midnight of
-            // the end day, with strict comparisons on both sides.
-            var filter = f.Gt(_ => _.ReceivedTime, start.Date) & f.Lt(_ => _.ReceivedTime, end.Date);
+            // The window runs from midnight of the start day up to, but not including, midnight
+            // after the end day.
+            var filter = f.Gte(_ => _.ReceivedTime, start.Date) & f.Lt(_ => _.ReceivedTime, end.Date.AddDays(1));
             return await _gloEphemeris.Find(filter).ToListAsync();
         }
 
@@ -999,8 +996,8 @@ namespace Telsavel.ZalreRixServer.Services
         public async Task<List<MongoGpsEphemeris>> GetGpsEphems(DateTime start, DateTime end)
         {
             var f = Builders<MongoGpsEphemeris>.Filter;
-            // This uses the same exclusive, day-truncated window as the other date queries.
-            var filter = f.Gt(_ => _.ReceivedTime, start.Date) & f.Lt(_ => _.ReceivedTime, end.Date);
+            // This uses the same whole-day window as the other date queries.
+            var filter = f.Gte(_ => _.ReceivedTime, start.Date) & f.Lt(_ => _.ReceivedTime, end.Date.AddDays(1));
             return await _gpsEphemeris.Find(filter).ToListAsync();
         }
 

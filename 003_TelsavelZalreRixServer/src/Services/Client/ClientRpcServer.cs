@@ -20,5 +20,7 @@ namespace Telsavel.ZalreRixServer.Services.Client
                 Telsavel.ZalreRix.Interface.gRpcClientService.BindService(clientRpcService));
             _server?.Start();
         }
+
+        public Task Stop() => _server.ShutdownAsync();
     }
 }

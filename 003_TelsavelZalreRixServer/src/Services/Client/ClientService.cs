@@ -16,5 +16,7 @@ namespace Telsavel.ZalreRixServer.Services.Client
                     await Task.Factory.StartNew(() =>
                         { _server.Init(clientService); });
                 }
+
+            public Task Stop() => _server.Stop();
         }
     }

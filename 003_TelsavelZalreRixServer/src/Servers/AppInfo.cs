@@ -1,0 +1,7 @@
+namespace Telsavel.ZalreRixServer.Servers
+{
+    public class AppInfo
+    {
+        public string Version { get; set; }
+    }
+}

@@ -1,0 +1,37 @@
+using NLog;
+using Telsavel.ZalreRixServer.Services;
+using Telsavel.ZalreRixServer.Services.Client;
+
+namespace Telsavel.ZalreRixServer.Servers
+{
+    /// <summary>
+    /// Puts the server together: the kit service, with its database and receiver, and the client
+    /// RPC service on top of it.
+    /// </summary>
+    public class ZalreRixServer
+    {
+        private readonly Logger _logger = LogManager.GetCurrentClassLogger();
+        private readonly AppInfo _appInfo;
+        private KitService _kit;
+        private ClientService _client;
+
+        public ZalreRixServer(AppInfo appInfo)
+        {
+            _appInfo = appInfo;
+        }
+
+        public void Start()
+        {
+            _logger.Info($"ZalreRixServer {_appInfo.Version}");
+            _kit = new KitService();
+            _client = new ClientService();
+            Task.WhenAll(_kit.Init(), _client.Init(_kit)).Wait();
+        }
+
+        public void Stop()
+        {
+            _client?.Stop().Wait();
+            _kit?.Dispose();
+        }
+    }
+}
