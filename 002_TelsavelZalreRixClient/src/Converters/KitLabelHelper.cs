@@ -11,11 +11,11 @@ namespace Telsavel.ZalreRixClient.Converters
         {
             switch (label)
             {
-                case eKitLabel.KitA:
+                case eKitLabel.A:
                     return "Комплект А";
-                case eKitLabel.KitB:
+                case eKitLabel.B:
                     return "Комплект В";
-                case eKitLabel.None:
+                case eKitLabel.Unset:
                 default:
                     return "Без метки";
             }

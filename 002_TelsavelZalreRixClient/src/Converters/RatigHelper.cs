@@ -8,10 +8,10 @@ namespace Telsavel.ZalreRixClient.Converters
         {
             return rating switch
             {
-                eRating.Unknown => "Неизвестно",
-                eRating.Deterioration => "Ухудшение",
-                eRating.Accident => "Авария",
-                eRating.Normal => "Норма",
+                eRating.Undef => "Неизвестно",
+                eRating.Warn => "Ухудшение",
+                eRating.Alarm => "Авария",
+                eRating.Norm => "Норма",
                 _ => "Неизвестно"
             };
         }
@@ -24,11 +24,11 @@ namespace Telsavel.ZalreRixClient.Converters
         {
             return rating switch
             {
-                "Неизвестно" => eRating.Unknown,
-                "Ухудшение" => eRating.Deterioration,
-                "Авария" => eRating.Accident,
-                "Норма" => eRating.Normal,
-                _ => eRating.Unknown
+                "Неизвестно" => eRating.Undef,
+                "Ухудшение" => eRating.Warn,
+                "Авария" => eRating.Alarm,
+                "Норма" => eRating.Norm,
+                _ => eRating.Undef
             };
         }
     }

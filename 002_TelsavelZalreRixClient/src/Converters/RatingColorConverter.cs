@@ -23,10 +23,10 @@ namespace Telsavel.ZalreRixClient.Converters
             // shows gray.
             return value.ToString().ToRating() switch
             {
-                eRating.Unknown => Brush.Parse("Gray"),
-                eRating.Deterioration => Brush.Parse("Yellow"),
-                eRating.Accident => Brush.Parse("Red"),
-                eRating.Normal => Brush.Parse("Green"),
+                eRating.Undef => Brush.Parse("Gray"),
+                eRating.Warn => Brush.Parse("Yellow"),
+                eRating.Alarm => Brush.Parse("Red"),
+                eRating.Norm => Brush.Parse("Green"),
                 _ => Brush.Parse("Gray")
             };
         }
@@ -34,12 +34,12 @@ namespace Telsavel.ZalreRixClient.Converters
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
             var brush = (Brush) value;
-            if (brush == Brush.Parse("Gray")) return eRating.Unknown.ToString();
-            if (brush == Brush.Parse("Yellow")) return eRating.Deterioration.ToString();
-            if (brush == Brush.Parse("Red")) return eRating.Accident.ToString();
-            if (brush == Brush.Parse("Green")) return eRating.Normal.ToString();
+            if (brush == Brush.Parse("Gray")) return eRating.Undef.ToString();
+            if (brush == Brush.Parse("Yellow")) return eRating.Warn.ToString();
+            if (brush == Brush.Parse("Red")) return eRating.Alarm.ToString();
+            if (brush == Brush.Parse("Green")) return eRating.Norm.ToString();
 
-            return eRating.Unknown.ToString();
+            return eRating.Undef.ToString();
         }
     }
 }

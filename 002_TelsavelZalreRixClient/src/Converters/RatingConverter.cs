@@ -21,10 +21,10 @@ namespace Telsavel.ZalreRixClient.Converters
 
             return ((eRating) value) switch
             {
-                eRating.Unknown => "Неизвестно",
-                eRating.Deterioration => "Ухудшение",
-                eRating.Accident => "Авария",
-                eRating.Normal => "Норма",
+                eRating.Undef => "Неизвестно",
+                eRating.Warn => "Ухудшение",
+                eRating.Alarm => "Авария",
+                eRating.Norm => "Норма",
                 _ => "Неизвестно"
             };
 
@@ -34,12 +34,12 @@ namespace Telsavel.ZalreRixClient.Converters
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
             var status = value.ToString();
-            if (status == "Ухудшение") return eRating.Deterioration;
-            if (status == "Авария") return eRating.Accident;
-            if (status == "Норма") return eRating.Normal;
+            if (status == "Ухудшение") return eRating.Warn;
+            if (status == "Авария") return eRating.Alarm;
+            if (status == "Норма") return eRating.Norm;
 
 
-            return eRating.Unknown;
+            return eRating.Undef;
         }
     }
 }

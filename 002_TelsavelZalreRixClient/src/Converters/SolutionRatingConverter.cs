@@ -22,10 +22,10 @@ namespace Telsavel.ZalreRixClient.Converters
             // Deterioration falls to the default and also reads as forbidden.
             switch (rating)
             {
-                case eRating.Unknown:
-                case eRating.Accident:
+                case eRating.Undef:
+                case eRating.Alarm:
                     return "Запрещено";
-                case eRating.Normal:
+                case eRating.Norm:
                     return "Возможно";
                 default:
                     return "Запрещено";
@@ -37,11 +37,11 @@ namespace Telsavel.ZalreRixClient.Converters
             var status = value.ToString();
             // Reverse of a yes/no label: "Запрещено" always maps to Accident, even if the source
             // was Unknown or Deterioration.
-            if (status == "Запрещено") return eRating.Accident;
-            if (status == "Возможно") return eRating.Normal;
+            if (status == "Запрещено") return eRating.Alarm;
+            if (status == "Возможно") return eRating.Norm;
 
 
-            return eRating.Unknown;
+            return eRating.Undef;
         }
     }
 }

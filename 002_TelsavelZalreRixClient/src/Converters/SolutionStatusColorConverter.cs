@@ -22,11 +22,11 @@ namespace Telsavel.ZalreRixClient.Converters
             // Enum.Parse throws on a string that is not an eSolutionStatus name.
             switch ((eSolutionStatus)Enum.Parse(typeof(eSolutionStatus), value.ToString()))
             {
-                case eSolutionStatus.Normal:
+                case eSolutionStatus.Computed:
                     return Brush.Parse("Green");
-                case eSolutionStatus.InsufficientDataOntoTheMasterReceiver:
-                case eSolutionStatus.Crach:
-                case eSolutionStatus.Error:
+                case eSolutionStatus.InsufficientObs:
+                case eSolutionStatus.ColdStart:
+                case eSolutionStatus.InvalidFix:
                     return Brush.Parse("Red");
                 default:
                     return Brush.Parse("Red");
@@ -38,10 +38,10 @@ namespace Telsavel.ZalreRixClient.Converters
             // Lossy reverse: every red maps to one status and any other brush maps to Normal.
             if ((Brush) value == Brush.Parse("Red"))
             {
-                return eSolutionStatus.InsufficientDataOntoTheMasterReceiver.ToString();
+                return eSolutionStatus.InsufficientObs.ToString();
             }
 
-            return eSolutionStatus.Normal.ToString();
+            return eSolutionStatus.Computed.ToString();
         }
     }
 }

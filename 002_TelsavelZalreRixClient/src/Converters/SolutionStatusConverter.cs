@@ -17,11 +17,11 @@ namespace Telsavel.ZalreRixClient.Converters
             var status = (eSolutionStatus) Enum.Parse(typeof(eSolutionStatus), value.ToString());
             switch (status)
             {
-                case eSolutionStatus.Crach:
+                case eSolutionStatus.ColdStart:
                     return "Холодный старт";
-                case eSolutionStatus.InsufficientDataOntoTheMasterReceiver:
+                case eSolutionStatus.InsufficientObs:
                     return "Недостаточно данных";
-                case eSolutionStatus.Normal:
+                case eSolutionStatus.Computed:
                     return "Решение получено";
                 default:
                     return "Ошибка при расчете";
@@ -35,10 +35,10 @@ namespace Telsavel.ZalreRixClient.Converters
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
             var status = value.ToString();
-            if (status == "Холодный старт") return eSolutionStatus.Crach;
-            if (status == "Недостаточно данных") return eSolutionStatus.InsufficientDataOntoTheMasterReceiver;
-            if (status == "Решение получено") return eSolutionStatus.Normal;
-            return eSolutionStatus.Error;
+            if (status == "Холодный старт") return eSolutionStatus.ColdStart;
+            if (status == "Недостаточно данных") return eSolutionStatus.InsufficientObs;
+            if (status == "Решение получено") return eSolutionStatus.Computed;
+            return eSolutionStatus.InvalidFix;
         }
     }
 }

@@ -21,7 +21,7 @@ namespace Telsavel.ZalreRixClient.Converters
             return ((eState) value) switch
             {
                 eState.Active => "Активный",
-                eState.Backup => "Резервный",
+                eState.Reserve => "Резервный",
                 eState.Off => "Выключен",
                 _ => "Выключен"
             };
@@ -35,7 +35,7 @@ namespace Telsavel.ZalreRixClient.Converters
             // Off.
             var status = value.ToString();
             if (status == "Активный") return eState.Active;
-            if (status == "Резервный") return eState.Backup;
+            if (status == "Резервный") return eState.Reserve;
 
 
             return eState.Off;

@@ -15,7 +15,7 @@ namespace Telsavel.ZalreRixClient.Converters
                     return "Активный";
                 case eState.Off:
                     return "Выключен";
-                case eState.Backup:
+                case eState.Reserve:
                     return "Резервный";
                 default:
                     return "Выключен";

@@ -115,14 +115,14 @@ namespace Telsavel.ZalreRixClient.Models
         {
             var details = new KitDetails
             {
-                Label = KitLabelHelper.ToDisplay(eKitLabel.None),
-                Rating = eRating.None,
-                RemoteRating = eRating.None,
-                State = eState.Wait,
-                RemoteState = eState.Wait,
-                DbRating = eRating.None,
-                RecRating = eRating.None,
-                Role = eRole.None,
+                Label = KitLabelHelper.ToDisplay(eKitLabel.Unset),
+                Rating = eRating.Undef,
+                RemoteRating = eRating.Undef,
+                State = eState.Off,
+                RemoteState = eState.Off,
+                DbRating = eRating.Undef,
+                RecRating = eRating.Undef,
+                Role = eRole.Unknown,
                 Ticks = 1
             };
 

@@ -98,20 +98,20 @@ namespace Telsavel.ZalreRixClient.Views.Controls
             this.Message = $"{DateTime.Now:T} | " + "Успешная инициализация комплекта";
         }
 
-        private string _rating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.NotAnalised);
-        private string _state = StateHelper.ToDisplay(Telsavel.ZalreRix.Interface.eState.Idle);
+        private string _rating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Undef);
+        private string _state = StateHelper.ToDisplay(Telsavel.ZalreRix.Interface.eState.Off);
 
-        private string _remoteRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.NotAnalised);
-        private string _remoteState = StateHelper.ToDisplay(Telsavel.ZalreRix.Interface.eState.Idle);
+        private string _remoteRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Undef);
+        private string _remoteState = StateHelper.ToDisplay(Telsavel.ZalreRix.Interface.eState.Off);
 
-        private string _сomplexRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.NotAnalised);
+        private string _сomplexRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Undef);
 
-        private string _dbRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.NotAnalised);
-        private string _recRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.NotAnalised);
+        private string _dbRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Undef);
+        private string _recRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Undef);
 
         private string _kitDateTime = string.Empty;
-        private string _label = KitLabelHelper.ToDisplay(Telsavel.ZalreRix.Interface.eKitLabel.Unknown);
-        private string _role = RoleHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRole.Idle);
+        private string _label = KitLabelHelper.ToDisplay(Telsavel.ZalreRix.Interface.eKitLabel.Unset);
+        private string _role = RoleHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRole.Unknown);
         private string _message = string.Empty;
 
         /// <summary>
@@ -186,23 +186,23 @@ namespace Telsavel.ZalreRixClient.Views.Controls
 
             // A side whose state is Idle counts as NotAnalised here, so its last Bad rating does
             // not pull the combined rating down.
-            var rating = obj.State == Telsavel.ZalreRix.Interface.eState.Idle ? Telsavel.ZalreRix.Interface.eRating.NotAnalised : obj.Rating;
-            var remRating = obj.RemoteState == Telsavel.ZalreRix.Interface.eState.Idle ? Telsavel.ZalreRix.Interface.eRating.NotAnalised : obj.RemoteRating;
+            var rating = obj.State == Telsavel.ZalreRix.Interface.eState.Off ? Telsavel.ZalreRix.Interface.eRating.Undef : obj.Rating;
+            var remRating = obj.RemoteState == Telsavel.ZalreRix.Interface.eState.Off ? Telsavel.ZalreRix.Interface.eRating.Undef : obj.RemoteRating;
 
             // Combined rating: both sides Bad gives Bad, exactly one Bad gives Good, otherwise
             // Excellent. For example, local Bad with the remote side Idle gives Excellent, because
             // the Idle side was mapped to NotAnalised above.
-            if ((rating == Telsavel.ZalreRix.Interface.eRating.Bad) && (remRating == Telsavel.ZalreRix.Interface.eRating.Bad))
+            if ((rating == Telsavel.ZalreRix.Interface.eRating.Alarm) && (remRating == Telsavel.ZalreRix.Interface.eRating.Alarm))
             {
-                ComplexRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Bad);
+                ComplexRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Alarm);
             }
-            else if ((rating == Telsavel.ZalreRix.Interface.eRating.Bad) || (remRating == Telsavel.ZalreRix.Interface.eRating.Bad))
+            else if ((rating == Telsavel.ZalreRix.Interface.eRating.Alarm) || (remRating == Telsavel.ZalreRix.Interface.eRating.Alarm))
             {
-                ComplexRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Good);
+                ComplexRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Warn);
             }
             else
             {
-                ComplexRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Excellent);
+                ComplexRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Norm);
             }
         }
 
