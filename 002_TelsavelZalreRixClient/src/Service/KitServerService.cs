@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 using Grpc.Core;
 using Grpc.Net.Client;
 using Telsavel.ZalreRix.Interface;
-using Telsavel.ZalreRix.Interface.gRpcClientService;
+using static Telsavel.ZalreRix.Interface.gRpcClientService;
 
 namespace Telsavel.ZalreRixClient.Service;
 

@@ -73,9 +73,9 @@ namespace Telsavel.ZalreRixClient.ViewModels
 
 
 
-            _uploadCommand = ReactiveCommand.Create(DoUpload, this.WhenAnyValue(@_ => @_.IsAuthenticated, isAuthenticated => isAuthenticated), RxApp.MainThreadScheduler);
-            _saveCommand = ReactiveCommand.Create<IList>(DoSaveGloEphems, this.WhenAnyValue(@_ => @_.IsAuthenticated, isAuthenticated => isAuthenticated), RxApp.MainThreadScheduler);
-            _deleteSavedCommand = ReactiveCommand.Create<IList>(DoDeleteSavedGloEphems, this.WhenAnyValue(@_ => @_.IsAuthenticated, isAuthenticated => isAuthenticated), RxApp.MainThreadScheduler);
+            _uploadCommand = ReactiveCommand.Create(DoUpload, this.WhenAnyValue(@_ => @_.IsAuthenticated), RxApp.MainThreadScheduler);
+            _saveCommand = ReactiveCommand.Create<IList>(DoSaveGloEphems, this.WhenAnyValue(@_ => @_.IsAuthenticated), RxApp.MainThreadScheduler);
+            _deleteSavedCommand = ReactiveCommand.Create<IList>(DoDeleteSavedGloEphems, this.WhenAnyValue(@_ => @_.IsAuthenticated), RxApp.MainThreadScheduler);
         }
 
         public ReactiveCommand<IList, Unit> SaveGloEphems

@@ -60,13 +60,13 @@ internal class GpsEphemerisWindowViewModel : ChildWindowViewModel
         // All three commands share the same can-execute stream, so upload, archive and delete
         // become available and unavailable together.
         _uploadCommand = ReactiveCommand.Create(DoUpload,
-                                                this.WhenAnyValue(@_ => @_.IsAuthenticated, isAuthenticated => isAuthenticated));
+                                                this.WhenAnyValue(@_ => @_.IsAuthenticated));
 
         _saveCommand = ReactiveCommand.Create<IList>(DoSaveGpsEphems,
-                                                     this.WhenAnyValue(@_ => @_.IsAuthenticated, isAuthenticated => isAuthenticated));
+                                                     this.WhenAnyValue(@_ => @_.IsAuthenticated));
 
         _deleteSavedCommand = ReactiveCommand.Create<IList>(DoDeleteSavedGpsEphems,
-                                                            this.WhenAnyValue(@_ => @_.IsAuthenticated, isAuthenticated => isAuthenticated));
+                                                            this.WhenAnyValue(@_ => @_.IsAuthenticated));
     }
 
     public ReactiveCommand<IList, Unit> SaveGpsEphems
@@ -95,7 +95,7 @@ internal class GpsEphemerisWindowViewModel : ChildWindowViewModel
     /// </summary>
     private async Task DoSaveGpsEphemsAsync(IList param)
     {
-        await _kit.SaveGpsEphemsAsync(_gpsEphems: param.OfType<GpsEphem>().ToList());
+        await _kit.SaveGpsEphemsAsync(items: param.OfType<GpsEphem>().ToList());
         await Update();
     }
 
@@ -110,7 +110,7 @@ internal class GpsEphemerisWindowViewModel : ChildWindowViewModel
     /// </summary>
     private async Task DoDeleteSavedGpsEphemsAsync(IList param)
     {
-        await _kit.DeleteSavedGpsEphemsAsync(_gpsEphems: param.OfType<GpsEphem>().ToList());
+        await _kit.DeleteSavedGpsEphemsAsync(items: param.OfType<GpsEphem>().ToList());
         await Update();
     }
 

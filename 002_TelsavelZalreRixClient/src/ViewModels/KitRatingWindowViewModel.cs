@@ -60,13 +60,13 @@ internal class KitRatingWindowViewModel : ChildWindowViewModel
         // All three commands share the same can-execute stream, so upload, archive and delete
         // become available and unavailable together.
         _uploadCommand = ReactiveCommand.Create(DoUpload,
-                                                this.WhenAnyValue(@_ => @_.IsAuthenticated, isAuthenticated => isAuthenticated));
+                                                this.WhenAnyValue(@_ => @_.IsAuthenticated));
 
         _saveCommand = ReactiveCommand.Create<IList>(DoSaveKitRatings,
-                                                     this.WhenAnyValue(@_ => @_.IsAuthenticated, isAuthenticated => isAuthenticated));
+                                                     this.WhenAnyValue(@_ => @_.IsAuthenticated));
 
         _deleteSavedCommand = ReactiveCommand.Create<IList>(DoDeleteSavedKitRatings,
-                                                            this.WhenAnyValue(@_ => @_.IsAuthenticated, isAuthenticated => isAuthenticated));
+                                                            this.WhenAnyValue(@_ => @_.IsAuthenticated));
     }
 
     public ReactiveCommand<IList, Unit> SaveKitRatings
@@ -95,7 +95,7 @@ internal class KitRatingWindowViewModel : ChildWindowViewModel
     /// </summary>
     private async Task DoSaveKitRatingsAsync(IList param)
     {
-        await _kit.SaveKitRatingsAsync(_kitRatings: param.OfType<KitRating>().ToList());
+        await _kit.SaveKitRatingsAsync(items: param.OfType<KitRating>().ToList());
         await Update();
     }
 
@@ -110,7 +110,7 @@ internal class KitRatingWindowViewModel : ChildWindowViewModel
     /// </summary>
     private async Task DoDeleteSavedKitRatingsAsync(IList param)
     {
-        await _kit.DeleteSavedKitRatingsAsync(_kitRatings: param.OfType<KitRating>().ToList());
+        await _kit.DeleteSavedKitRatingsAsync(items: param.OfType<KitRating>().ToList());
         await Update();
     }
 

@@ -47,15 +47,15 @@ internal class SatellitesWindowViewModel : ChildWindowViewModel
         // Upload, archive and delete are enabled only while IsAuthenticated is true. Because the
         // flag starts false, they stay disabled until sign-in is reported.
         _uploadCommand = ReactiveCommand.Create(DoUpload
-            , this.WhenAnyValue(@_ => @_.IsAuthenticated, isAuthenticated => isAuthenticated)
+            , this.WhenAnyValue(@_ => @_.IsAuthenticated)
         );
 
         _saveCommand = ReactiveCommand.Create<IList>(DoSaveSatelliteDetails
-            , this.WhenAnyValue(@_ => @_.IsAuthenticated, isAuthenticated => isAuthenticated)
+            , this.WhenAnyValue(@_ => @_.IsAuthenticated)
         );
 
         _deleteSavedCommand = ReactiveCommand.Create<IList>(DoDeleteSavedSatelliteDetails
-            , this.WhenAnyValue(@_ => @_.IsAuthenticated, isAuthenticated => isAuthenticated)
+            , this.WhenAnyValue(@_ => @_.IsAuthenticated)
         );
     }
 

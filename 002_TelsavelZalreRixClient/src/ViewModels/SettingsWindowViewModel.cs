@@ -31,7 +31,7 @@ internal class SettingsWindowViewModel : ChildWindowViewModel
         _currentApp?.OnAuthorizationChanged.Subscribe(@as => IsAuthenticated = @as);
 
         _saveCommand = ReactiveCommand.Create(DoSaveSettings
-            , this.WhenAnyValue(@_ => @_.IsAuthenticated, isAuthenticated => isAuthenticated)
+            , this.WhenAnyValue(@_ => @_.IsAuthenticated)
         );
     }
 

@@ -68,7 +68,7 @@ namespace Telsavel.ZalreRixClient.ViewModels
                     return;
                 }
 
-                RaiseAndSetIfChanged(ref _isAuthenticated, value);
+                this.RaiseAndSetIfChanged(ref _isAuthenticated, value);
             }
         }
 
@@ -96,16 +96,13 @@ namespace Telsavel.ZalreRixClient.ViewModels
 			// Each command's CanExecute follows IsAuthenticated, so signing out disables it at
 			// once.
 			_uploadCommand = ReactiveCommand.Create(DoUpload, this.WhenAnyValue(
-				@_ => @_.IsAuthenticated,
-				isAuthenticated => isAuthenticated));
+				@_ => @_.IsAuthenticated));
 
 			_saveCommand = ReactiveCommand.Create<IList>(DoSaveSolutions, this.WhenAnyValue(
-				@_=>@_.IsAuthenticated,
-				isAuthenticated=>isAuthenticated));
+				@_=>@_.IsAuthenticated));
 			
 			_deleteSavedCommand = ReactiveCommand.Create<IList>(DoDeleteSavedSolutions, this.WhenAnyValue(
-				@_=>@_.IsAuthenticated,
-				isAuthenticated=>isAuthenticated));
+				@_=>@_.IsAuthenticated));
 		}
 
         /// <summary>
@@ -219,7 +216,7 @@ namespace Telsavel.ZalreRixClient.ViewModels
 					return;
 				}
 
-				RaiseAndSetIfChanged(ref _currentPage, value);
+				this.RaiseAndSetIfChanged(ref _currentPage, value);
 			}
 		}
 		
@@ -233,7 +230,7 @@ namespace Telsavel.ZalreRixClient.ViewModels
 					return;
 				}
 
-				RaiseAndSetIfChanged(ref _countPage, value);
+				this.RaiseAndSetIfChanged(ref _countPage, value);
 			}
 		}
 
@@ -271,7 +268,7 @@ namespace Telsavel.ZalreRixClient.ViewModels
 					return;
 				}
 
-				RaiseAndSetIfChanged(ref _savedCurrentPage, value);
+				this.RaiseAndSetIfChanged(ref _savedCurrentPage, value);
 			}
 		}
 		 
@@ -285,7 +282,7 @@ namespace Telsavel.ZalreRixClient.ViewModels
 					return;
 				}
 
-				RaiseAndSetIfChanged(ref _savedCountPage, value);
+				this.RaiseAndSetIfChanged(ref _savedCountPage, value);
 			}
 		}
 		
@@ -299,7 +296,7 @@ namespace Telsavel.ZalreRixClient.ViewModels
 					return;
 				}
 
-				RaiseAndSetIfChanged(ref _loadStatus, value);
+				this.RaiseAndSetIfChanged(ref _loadStatus, value);
 			}
 		}
 
@@ -313,7 +310,7 @@ namespace Telsavel.ZalreRixClient.ViewModels
 					return;
 				}
 
-				RaiseAndSetIfChanged(ref _isLoading, value);
+				this.RaiseAndSetIfChanged(ref _isLoading, value);
 			}
 		}
 		
@@ -327,7 +324,7 @@ namespace Telsavel.ZalreRixClient.ViewModels
 					return;
 				}
 
-				RaiseAndSetIfChanged(ref _startDate, value);
+				this.RaiseAndSetIfChanged(ref _startDate, value);
 			}
 		}
 		
@@ -341,7 +338,7 @@ namespace Telsavel.ZalreRixClient.ViewModels
 					return;
 				}
 
-				RaiseAndSetIfChanged(ref _endDate, value);
+				this.RaiseAndSetIfChanged(ref _endDate, value);
 			}
 		}
 		

@@ -26,7 +26,7 @@ namespace Telsavel.ZalreRixClient.Views.Controls
 
             // Sign-out is enabled exactly while IsAuthenticated is true, so the two buttons are
             // never enabled together.
-            _logoutCommand = ReactiveCommand.Create(DoLogout, this.WhenAnyValue(_ =>_.IsAuthenticated, (isAuthenticated) => isAuthenticated));
+            _logoutCommand = ReactiveCommand.Create(DoLogout, this.WhenAnyValue(_ =>_.IsAuthenticated));
         }
 
         public bool IsAuthenticated
