@@ -3,12 +3,12 @@ using Newtonsoft.Json;
 namespace Telsavel.ZalreRixServer
 {
     /// <summary>
-    /// The server's settings: read at start from settings.json in the working directory, where
+    /// The server's settings: read at start from server.settings.json in the working directory, where
     /// present, else the defaults below; Save writes them back there.
     /// </summary>
     public class Settings
     {
-        private const string _cFileName = "settings.json";
+        private const string _cFileName = "server.settings.json";
 
         public static Settings Default { get; } = File.Exists(_cFileName)
             ? JsonConvert.DeserializeObject<Settings>(File.ReadAllText(_cFileName))
