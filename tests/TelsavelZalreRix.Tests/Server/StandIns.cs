@@ -23,6 +23,8 @@ public static class TestStandIns
         Settings.Default.ReceiverHost = "127.0.0.1";
         Settings.Default.ReceiverListenPort = Receiver.Start(0);
         Settings.Default.ResponseDelay = 1000;
+        Settings.Default.Latitude = ReceiverOptions.Latitude;
+        Settings.Default.Longitude = ReceiverOptions.Longitude;
         Settings.Default.DbConString = $"mongodb://127.0.0.1:{Mongo.Start(0)}";
         Settings.Default.PiIP = "127.0.0.1";
         Settings.Default.PiPort = ((IPEndPoint)Display.LocalEndpoint).Port;
