@@ -24,7 +24,7 @@ namespace Telsavel.ZalreRixServer.Keepers
 
             if(_keeper.LinkState == eLinkState.Connected)
             {
-                _keeper.Logger.Info($"Event: {eKeeperTaskEvent.OK}");
+                _keeper.Logger.Info($"Event: {eKeeperTaskEvent.HandshakeCompleted}");
                 _keeper.SelectMode();
                 Complete = true;
                 return;
@@ -33,7 +33,7 @@ namespace Telsavel.ZalreRixServer.Keepers
             // connection assumed as failed
             if (_handshakeTimer >= cHandshakeTimeout)
             {
-                _keeper.Logger.Error($"Event: {eKeeperTaskEvent.Fail}");
+                _keeper.Logger.Error($"Event: {eKeeperTaskEvent.HandshakeFailed}");
                 _keeper.SelectMode();
                 _handshakeTimer = 0;
                 Complete = true;
@@ -49,13 +49,13 @@ namespace Telsavel.ZalreRixServer.Keepers
             {
 
                 _keeper.putIncomigContext(_keeper.gRpcService.Handshake(_keeper.getOutcomigContext(), 200));
-                _keeper.Logger.Info($"Event: {eKeeperTaskEvent.OK}");
+                _keeper.Logger.Info($"Event: {eKeeperTaskEvent.HandshakeCompleted}");
                 _keeper.SelectMode();
                 Complete = true;
             }
             catch
             {
-                _keeper.Logger.Error($"Event: {eKeeperTaskEvent.Fail}");
+                _keeper.Logger.Error($"Event: {eKeeperTaskEvent.HandshakeFailed}");
             }
             finally
             {

@@ -40,10 +40,10 @@ gRpcServer _server;
 
 public void SelectMode()
    {
-      if (LinkState == eLinkState.Complex) 
+      if (LinkState == eLinkState.Paired) 
          switch (LocalKit.Role)
          {
-            case eRole.Solo:
+            case eRole.Unknown:
                break;
             case eRole.Slave:
                _taskQueue.Enqueue(new SlaveTask(this));
@@ -107,13 +107,13 @@ public void SelectMode()
          // On link loss both halves fall back to Solo and the partner's rating and state are
          // cleared, so status logic stops trusting old remote data.
          Online = false;
-          LocalKit.SetRole(eRole.Solo);
-          RemoteKit.SetRole(eRole.Solo);
+          LocalKit.SetRole(eRole.Unknown);
+          RemoteKit.SetRole(eRole.Unknown);
 
-          LocalKit.RemoteRating = eRating.R0;
-          LocalKit.RemoteState = eState.None;
+          LocalKit.RemoteRating = eRating.Undef;
+          LocalKit.RemoteState = eState.Off;
 
-          LinkState = eLinkState.Hello;
+          LinkState = eLinkState.NotConnected;
       }
 
       // Positive while a switchover stage is running; the completion callbacks set it to -1, so a
@@ -126,7 +126,7 @@ public void SelectMode()
             Logger.Error("Авария. Таймаут при переключении комплектов.");
             // Running out of time marks the local set as failed and does not roll the stage back.
             LocalKit.Failed = true;
-            LocalKit.Status = eStatus.Failure;
+            LocalKit.Status = eStatus.Undefined;
          }
       }
 
@@ -177,10 +177,10 @@ public void SelectMode()
       switch (LinkState)
       {
          // Until we not received any data we should be in this state:
-         case eLinkState.Hello:
+         case eLinkState.NotConnected:
             if (remote.Secret != PairingSecret)
             {
-               LinkState = eLinkState.MalformedData;
+               LinkState = eLinkState.Rejected;
                break;
             }
 
@@ -188,40 +188,40 @@ public void SelectMode()
             //
             LocalKit.SetRole(remote.Role == eRole.Master ? eRole.Slave : eRole.Master);     
             LinkState = CheckRoleConsistency(remote.Role) 
-               ? eLinkState.Complex 
-               : eLinkState.InconsistencyOfKitRoles;
+               ? eLinkState.Paired 
+               : eLinkState.Connected;
 
             break;
 
-         case eLinkState.InconsistencyOfKitRoles:
-            // If we connected with wrong secret we switch to Hello state:
+         case eLinkState.Connected:
+            // If we connected with wrong secret we switch to NotConnected state:
             if (remote.Secret != PairingSecret)
             {
-               LinkState = eLinkState.Hello;
-               // A wrong secret here goes through Hello, which then moves the link to
-               // MalformedData.
-               goto case eLinkState.Hello;
+               LinkState = eLinkState.NotConnected;
+               // A wrong secret here goes through NotConnected, which then moves the link to
+               // Rejected.
+               goto case eLinkState.NotConnected;
             }
 
             if (CheckRoleConsistency(remote.Role))
-               LinkState = eLinkState.Complex;
+               LinkState = eLinkState.Paired;
             break;
          
          // If we forget whom we talked with on the same pipe then restart negotiation:
-         case eLinkState.Complex:
+         case eLinkState.Paired:
             // A change of the partner's role compared with the last stored context also restarts
             // negotiation.
             if (remote.Secret != PairingSecret || RemoteKit.Role != remote.Role)
             {
-               LinkState = eLinkState.Hello;
-               goto case eLinkState.Hello;
+               LinkState = eLinkState.NotConnected;
+               goto case eLinkState.NotConnected;
             }
             break;
 
          // Restart negotiation once the secret matches again:
-         case eLinkState.MalformedData:
+         case eLinkState.Rejected:
             if (remote.Secret == PairingSecret)
-               goto case eLinkState.Hello;
+               goto case eLinkState.NotConnected;
             break;
          
          default:
@@ -229,14 +229,14 @@ public void SelectMode()
       }
 
       // Returning false keeps a context with a bad secret out of the remote half.
-      return LinkState != eLinkState.MalformedData;
+      return LinkState != eLinkState.Rejected;
     }
     bool CheckRoleConsistency(eRole remoteRole)
     {
       // Roles are consistent only when neither side is Solo and they differ, i.e. one Master and
       // one Slave.
-      if (LocalKit.Role == eRole.Solo 
-       || remoteRole    == eRole.Solo
+      if (LocalKit.Role == eRole.Unknown 
+       || remoteRole    == eRole.Unknown
        || LocalKit.Role == remoteRole)  
         return false;
 
@@ -251,7 +251,7 @@ public void SelectMode()
     {
       if (!_taskQueue.TryPeek(out var currentTask))
          return false;
-      return currentTask.intent(action);
+      return currentTask.incomingIntent(action);
     }
    public bool Action(eInternalComplexAction action, Int32 arg)
    {
@@ -263,7 +263,7 @@ public void SelectMode()
 
    /// <summary>
    /// Precedence: both unavailable, then any half mid-switchover, then the one available half;
-   /// every other mix, such as both available, reports Solo.
+   /// every other mix, such as both available, reports OnInvalid.
    /// </summary>
    public eKeeperComplexStatus GetComplexStatus(bool soloMode)
    {
@@ -275,56 +275,56 @@ public void SelectMode()
       var status_remote= GetHalfComplexStatus(RemoteKit);
        //
       // Если оба unavailable, то unavailable
-      if (status_remote == eKeeperComplexStatus.Unavaliable && status_local == eKeeperComplexStatus.Unavaliable) 
-         return eKeeperComplexStatus.Unavaliable;
+      if (status_remote == eKeeperComplexStatus.OnOff && status_local == eKeeperComplexStatus.OnOff) 
+         return eKeeperComplexStatus.OnOff;
 
       // Если хоть один competition failed, то результат competition failed//
       //
-      if (status_remote == eKeeperComplexStatus.CompetitionFailed || status_local == eKeeperComplexStatus.CompetitionFailed) 
-         return eKeeperComplexStatus.CompetitionFailed;
+      if (status_remote == eKeeperComplexStatus.OnProcessing || status_local == eKeeperComplexStatus.OnProcessing) 
+         return eKeeperComplexStatus.OnProcessing;
                                          
 
       // Значит не оба недоступны. Посмотрим может второй доступен. Если да то результат и следует из него//
       //
-      if ((status_local == eKeeperComplexStatus.Unavaliable) && ((status_remote == eKeeperComplexStatus.Master) || (status_remote == eKeeperComplexStatus.Slave)))
+      if ((status_local == eKeeperComplexStatus.OnOff) && ((status_remote == eKeeperComplexStatus.OnOnA) || (status_remote == eKeeperComplexStatus.OnOnB)))
          return status_remote;
 
       //
       // Второй недоступен , первый определен, то результат следует из первого//
       //
-      if ((status_remote == eKeeperComplexStatus.Unavaliable)&& ((status_local == eKeeperComplexStatus.Master) || (status_local == eKeeperComplexStatus.Slave)))
+      if ((status_remote == eKeeperComplexStatus.OnOff)&& ((status_local == eKeeperComplexStatus.OnOnA) || (status_local == eKeeperComplexStatus.OnOnB)))
          return status_local;
 
-      return eKeeperComplexStatus.Solo;
+      return eKeeperComplexStatus.OnInvalid;
    }
 
     private eKeeperComplexStatus GetHalfComplexStatus(iHalfComplex hcpx)
     {
         switch (hcpx.Status)
         {
-            case eStatus.Failure:
-            case eStatus.Normal:
+            case eStatus.Undefined:
+            case eStatus.Work:
                 switch (hcpx.State.Value)
                 {
-                    case eState.None:
-                        return eKeeperComplexStatus.Unavaliable;
-                    case eState.Success:
-                        // In a working set the K1 label always reports Master and any other label
-                        // Slave, whatever role was negotiated.
-                        if (hcpx.Label != eKitLabel.K1)
-                            return eKeeperComplexStatus.Slave;
-                        else return eKeeperComplexStatus.Master;
-                    case eState.Failure:
-                        return eKeeperComplexStatus.Unavaliable;
+                    case eState.Off:
+                        return eKeeperComplexStatus.OnOff;
+                    case eState.Active:
+                        // In a working set the A label always reports OnOnA and any other label
+                        // OnOnB, whatever role was negotiated.
+                        if (hcpx.Label != eKitLabel.A)
+                            return eKeeperComplexStatus.OnOnB;
+                        else return eKeeperComplexStatus.OnOnA;
+                    case eState.Reserve:
+                        return eKeeperComplexStatus.OnOff;
                     default:
                         throw new ArgumentOutOfRangeException();
                 }
 
-            // Any switchover stage in progress makes the half report CompetitionFailed.
-            case eStatus.Busy:
-            case eStatus.AwaitingSynchronization:
-            case eStatus.Reconfiguration:
-                return eKeeperComplexStatus.CompetitionFailed;
+            // Any switchover stage in progress makes the half report OnProcessing.
+            case eStatus.ProcessingKspstart:
+            case eStatus.Ksp:
+            case eStatus.ProcessingKspend:
+                return eKeeperComplexStatus.OnProcessing;
 
             default:
                 throw new ArgumentOutOfRangeException();
@@ -336,21 +336,21 @@ public void SelectMode()
    public bool StartKSP(State state)
    {
       // A new switchover is refused while any stage is still in progress.
-      if (LocalKit.Status == eStatus.Busy || LocalKit.Status == eStatus.Reconfiguration || LocalKit.Status == eStatus.AwaitingSynchronization)
+      if (LocalKit.Status == eStatus.ProcessingKspstart || LocalKit.Status == eStatus.ProcessingKspend || LocalKit.Status == eStatus.Ksp)
       {
          Logger.Error($"Попытка начать переключение комплектов отклонена из-за несовместимого статуса юнита: {LocalKit.Status}");
          return false;
       }
 
-      // Stage one: Busy until the kit's callback sets AwaitingSynchronization, with KSPTimeout to
+      // Stage one: ProcessingKspstart until the kit's callback sets Ksp, with KSPTimeout to
       // finish.
-      LocalKit.Status = eStatus.Busy;
+      LocalKit.Status = eStatus.ProcessingKspstart;
       _kspProcessingTimer = (int) ZalreRixConfig.KSPTimeout;
       Logger.Info($"Начало первого этапа переключения комплектов в роли {state}.");
       LocalKit.StartKSP(state, delegate
       {
          Logger.Info("Нормальное завершение первого этапа переключения комплектов.");
-         LocalKit.Status = eStatus.AwaitingSynchronization;
+         LocalKit.Status = eStatus.Ksp;
          _kspProcessingTimer = -1;
       });
       return true;
@@ -359,19 +359,19 @@ public void SelectMode()
    public bool EndKSP()
    {
       // Stage two is allowed only after stage one has completed.
-      if (LocalKit.Status != eStatus.AwaitingSynchronization)
+      if (LocalKit.Status != eStatus.Ksp)
       {
          Logger.Error($"Попытка начать второй этап переключение комплектов отклонена из за несовместимого статуса юнита: {LocalKit.Status}");
          return false;
       }
 
-      LocalKit.Status = eStatus.Reconfiguration;
+      LocalKit.Status = eStatus.ProcessingKspend;
       _kspProcessingTimer = (int) ZalreRixConfig.KSPTimeout;
       Logger.Info("Начало второго этапа переключения комплектов.");
       LocalKit.EndKSP(delegate
       {
          Logger.Info("Нормальное завершение второго этапа переключения комплектов.");
-         LocalKit.Status = eStatus.Normal;
+         LocalKit.Status = eStatus.Work;
          _kspProcessingTimer = -1;
       });
 
@@ -380,5 +380,6 @@ public void SelectMode()
 
    public void Dispose()
    {
+      _server.Stop().Wait();
    }
 }

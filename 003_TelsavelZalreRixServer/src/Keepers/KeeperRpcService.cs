@@ -28,6 +28,8 @@ namespace Telsavel.ZalreRixServer.Keepers
             _server = server;
             _server.Start();
         }
+
+        public Task Stop() => _server.ShutdownAsync();
     }
 
     public class KeeperRpcService : gRpcKeeperService.gRpcKeeperServiceBase

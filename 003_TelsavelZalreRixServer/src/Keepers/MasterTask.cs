@@ -84,7 +84,7 @@ namespace Telsavel.ZalreRixServer.Keepers
                 if (object.Equals(value, _soloMode)) return;
                 _soloMode = value;
                 _keeper.Logger.Info("Event: {0}, режим: {1}",
-                    eKeeperTaskEvent.StartingMasterMode,
+                    eKeeperTaskEvent.MasterSoloModeChanged,
                     _soloMode ? "solo" : "complex");
             }
         }
@@ -126,7 +126,7 @@ namespace Telsavel.ZalreRixServer.Keepers
                         if (!IsRelevantMode(out diag))
                         {
                             _keeper.Logger.Info($"Актуальнось режима MasterMode под сомнением по причине: {diag}, запускаю процедуру выборов.");
-                            _keeper.Logger.Info($"Event: {eKeeperTaskEvent.ElectionsStarted}");
+                            _keeper.Logger.Info($"Event: {eKeeperTaskEvent.CloseIrrelevantMaster}");
                             Complete = true;
                             return;
                         }
@@ -147,7 +147,7 @@ namespace Telsavel.ZalreRixServer.Keepers
                             if (advice != eComplexAdvice.Continue)
                             {
                                 _keeper.Logger.Info($"Автоматическое действие #{_automaticActionCount}. Лимит автоматических действий - {ZalreRixConfig.AutomaticActionLimit}");
-                                _keeper.Logger.Info($"Event: {eKeeperTaskEvent.InitiatedAutomaticAction}");
+                                _keeper.Logger.Info($"Event: {eKeeperTaskEvent.NonTrivialComplexAdvice}");
                                 _state = eState.KspStart;
                                 _kspTarget = advice;
                             }
@@ -190,13 +190,13 @@ namespace Telsavel.ZalreRixServer.Keepers
                         // reached KspStart is only logged, not retried.
                         if (_timer <= 0)
                         {
-                            if (Keeper.LocalKit.Status != eStatus.KspStart)
+                            if (Keeper.LocalKit.Status != eStatus.Ksp)
                             {
                                 _keeper.Logger.Error("Таймаут для локальной команды StartKsp");
                             }
                             if (!SoloMode)
                             {
-                                if (Keeper.RemoteKit.Status != eStatus.KspStart)
+                                if (Keeper.RemoteKit.Status != eStatus.Ksp)
                                 {
                                     _keeper.Logger.Error("Таймаут для удаленной команды StartKsp");
                                 }
@@ -206,14 +206,14 @@ namespace Telsavel.ZalreRixServer.Keepers
                         }
                         if (!SoloMode)
                         {
-                            if (Keeper.LocalKit.Status == eStatus.KspStart &&
-                                Keeper.RemoteKit.Status == eStatus.KspStart)
+                            if (Keeper.LocalKit.Status == eStatus.Ksp &&
+                                Keeper.RemoteKit.Status == eStatus.Ksp)
                             {
                                 _state = eState.KspEnd;
                                 break;
                             }
                         }
-                        else if (Keeper.LocalKit.Status == eStatus.KspStart)
+                        else if (Keeper.LocalKit.Status == eStatus.Ksp)
                         {
                             _state = eState.KspEnd;
                             break;
@@ -246,13 +246,13 @@ namespace Telsavel.ZalreRixServer.Keepers
                         _timer -= dt;
                         if (_timer <= 0)
                         {
-                            if (Keeper.LocalKit.Status != eStatus.KspEnd)
+                            if (Keeper.LocalKit.Status != eStatus.Work)
                             {
                                 _keeper.Logger.Error("Таймаут для локальной команды EndKsp");
                             }
                             if (!SoloMode)
                             {
-                                if (Keeper.RemoteKit.Status != eStatus.KspEnd)
+                                if (Keeper.RemoteKit.Status != eStatus.Work)
                                 {
                                     _keeper.Logger.Error("Таймаут для удаленной команды EndKsp");
                                 }
@@ -262,14 +262,14 @@ namespace Telsavel.ZalreRixServer.Keepers
                         }
                         if (!SoloMode)
                         {
-                            if (Keeper.LocalKit.Status == eStatus.KspEnd &&
-                                Keeper.RemoteKit.Status == eStatus.KspEnd)
+                            if (Keeper.LocalKit.Status == eStatus.Work &&
+                                Keeper.RemoteKit.Status == eStatus.Work)
                             {
                                 _state = eState.KspPost;
                                 break;
                             }
                         }
-                        else if (Keeper.LocalKit.Status == eStatus.KspEnd)
+                        else if (Keeper.LocalKit.Status == eStatus.Work)
                         {
                             _state = eState.KspPost;
                             break;
@@ -320,7 +320,7 @@ namespace Telsavel.ZalreRixServer.Keepers
         }
 
         /// <summary>
-        /// Returns false only when the local kit lost its Master role. A link that is not Normal
+        /// Returns false only when the local kit lost its Master role. A link that is not Paired
         /// forces solo mode but keeps this task; with a normal link solo mode is on whenever the
         /// peer is not Slave.
         /// </summary>
@@ -328,7 +328,7 @@ namespace Telsavel.ZalreRixServer.Keepers
         {
             diag = eRelevantDiag.None;
 
-            if (Keeper.LinkState != eLinkState.Normal )
+            if (Keeper.LinkState != eLinkState.Paired )
             {
                 SoloMode = true;
                 return true;
@@ -355,24 +355,24 @@ namespace Telsavel.ZalreRixServer.Keepers
 
             eKeeperAction act = _actions.Dequeue();
 
-            _keeper.Logger.Info($"Event: {eKeeperTaskEvent.TakeAction}");
+            _keeper.Logger.Info($"Event: {eKeeperTaskEvent.StartComplexAction}");
 
-            if (act == eKeeperAction.PutDown)
+            if (act == eKeeperAction.TurnOff)
             {
                 _state = eState.KspStart;
                 _kspTarget = eComplexAdvice.PutDown;
             } 
-            else if (act == eKeeperAction.SwitchToA)
+            else if (act == eKeeperAction.TurnOnA)
             {
                 _state = eState.KspStart;
                 _kspTarget = eComplexAdvice.SwitchToA;
             }
-            else if (act == eKeeperAction.SwitchToB)
+            else if (act == eKeeperAction.TurnOnB)
             {
                 _state = eState.KspStart;
                 _kspTarget = eComplexAdvice.SwitchToB;
             }
-            else if (act == eKeeperAction.EnableComplexAutomation)
+            else if (act == eKeeperAction.EnableAutomaticComplexAction)
             {
                 Keeper.LocalKit.EnableComplexAutomationByDefault = true;
                 if (!SoloMode)
@@ -380,7 +380,7 @@ namespace Telsavel.ZalreRixServer.Keepers
                     try
                     {
                         _keeper.gRpcService.KeeperAction(
-                            eInternalComplexAction.ComplexOnOff,
+                            eInternalComplexAction.Mode,
                             (int) eModeState.On,
                             cPollTimeout);
                     }
@@ -395,14 +395,14 @@ namespace Telsavel.ZalreRixServer.Keepers
                     }
                 }
             } 
-            else if (act == eKeeperAction.DisableComplexAutomation)
+            else if (act == eKeeperAction.DisableAutomaticComplexAction)
             {
                 Keeper.LocalKit.EnableComplexAutomationByDefault = false;
                 if (!SoloMode)
                 {
                     try
                     {
-                        _keeper.gRpcService.KeeperAction(eInternalComplexAction.ComplexOnOff, (int) eModeState.Off, cPollTimeout);
+                        _keeper.gRpcService.KeeperAction(eInternalComplexAction.Mode, (int) eModeState.Off, cPollTimeout);
                     }
                     catch
                     {
@@ -431,9 +431,9 @@ namespace Telsavel.ZalreRixServer.Keepers
             switch (target)
             {
                 case eComplexAdvice.SwitchToA:
-                    return label == eKitLabel.KitA ? State.Active : State.Reserve;
+                    return label == eKitLabel.A ? State.Active : State.Reserve;
                 case eComplexAdvice.SwitchToB:
-                    return label == eKitLabel.KitA ? State.Reserve : State.Active;
+                    return label == eKitLabel.A ? State.Reserve : State.Active;
                 case eComplexAdvice.PutDown:
                     return State.Off;
                 default:
@@ -455,9 +455,9 @@ namespace Telsavel.ZalreRixServer.Keepers
 
             switch (localStatus)
             {
-                // Mixed means the target and actual complex state differ; it is acted on only when
+                // OnProcessing means the target and actual complex state differ; it is acted on only when
                 // the complex was activated.
-                case eKeeperComplexStatus.Mixed:
+                case eKeeperComplexStatus.OnProcessing:
                     if (Keeper.ComplexActivated)
                     {
                         _keeper.Logger.Info("Обнаружено расхождения целевого состояния комплекса и фактического.");
@@ -474,24 +474,24 @@ namespace Telsavel.ZalreRixServer.Keepers
                             }
                             _automaticActionCount++;
                             _keeper.Logger.Info($"(11) Принято решение о включении локального комплекта ({Keeper.LocalKit.Label}) из за отсутствия связи с резервом.");
-                            return Keeper.LocalKit.Label == eKitLabel.KitA ? eComplexAdvice.SwitchToA : eComplexAdvice.SwitchToB;
+                            return Keeper.LocalKit.Label == eKitLabel.A ? eComplexAdvice.SwitchToA : eComplexAdvice.SwitchToB;
                         }
                         return getRecoveryAdvice(localStatus);
                     }
                     return eComplexAdvice.Continue;
-                case eKeeperComplexStatus.Alarm_KitA:
+                case eKeeperComplexStatus.OnOnA:
                     {
-                        var alarmComplexRating = GetRating(eKitLabel.KitA);
-                        // A kit rated Norm or Atmospheric is not treated as failed even under an
+                        var alarmComplexRating = GetRating(eKitLabel.A);
+                        // A kit rated Norm or Warn is not treated as failed even under an
                         // alarm status.
-                        if (alarmComplexRating.Value == eRating.Norm || alarmComplexRating.Value == eRating.Atmospheric)
+                        if (alarmComplexRating.Value == eRating.Norm || alarmComplexRating.Value == eRating.Warn)
                         {
                             return eComplexAdvice.Continue;
                         }
 
-                        eKitLabel reserveKit = eKitLabel.KitB;
+                        eKitLabel reserveKit = eKitLabel.B;
                         var reserveComplexRating = GetRating(reserveKit);
-                        _keeper.Logger.Error($"Авария рабочего комплекта, комплект:{eKitLabel.KitA}, оценка юнита:{GetHalfComplex(eKitLabel.KitA).Rating}, интегральная оценка комплекта:{alarmComplexRating}");
+                        _keeper.Logger.Error($"Авария рабочего комплекта, комплект:{eKitLabel.A}, оценка юнита:{GetHalfComplex(eKitLabel.A).Rating}, интегральная оценка комплекта:{alarmComplexRating}");
 
                         // Solo: past the limit, shutdown depends on
                         // ShutdownComplexOnAlarmInSoloMode; otherwise the local kit is re-applied
@@ -514,7 +514,7 @@ namespace Telsavel.ZalreRixServer.Keepers
                             }
                             _automaticActionCount++;
                             eComplexAdvice action =
-                                Keeper.LocalKit.Label == eKitLabel.KitA ? eComplexAdvice.SwitchToA : eComplexAdvice.SwitchToB;
+                                Keeper.LocalKit.Label == eKitLabel.A ? eComplexAdvice.SwitchToA : eComplexAdvice.SwitchToB;
                             _keeper.Logger.Info($"(5) Принято решение о попытке востановления комплекса путем применения действия {action}");
                             return action;
                         }
@@ -528,9 +528,9 @@ namespace Telsavel.ZalreRixServer.Keepers
                         }
 
                         _automaticActionCount++;
-                        eComplexAdvice action1 = reserveKit == eKitLabel.KitA ? eComplexAdvice.SwitchToA : eComplexAdvice.SwitchToB;
+                        eComplexAdvice action1 = reserveKit == eKitLabel.A ? eComplexAdvice.SwitchToA : eComplexAdvice.SwitchToB;
 
-                        if (reserveComplexRating.Value == eRating.Norm || reserveComplexRating.Value == eRating.Atmospheric)
+                        if (reserveComplexRating.Value == eRating.Norm || reserveComplexRating.Value == eRating.Warn)
                         {
                             _keeper.Logger.Info($"(7) Принято решение о переключении на резервный комплект путем применения действия {action1}");
                             return action1;
@@ -547,18 +547,18 @@ namespace Telsavel.ZalreRixServer.Keepers
                         _keeper.Logger.Error("(8) Принято решение о выключении комплекса по причине аварии рабочего комплекта и аварии резерва.");
                         return eComplexAdvice.PutDown;;
                     }
-                // Mirror of the KitA branch with the kit roles swapped.
-                case eKeeperComplexStatus.Alarm_KitB:
+                // Mirror of the OnOnA branch with the kit roles swapped.
+                case eKeeperComplexStatus.OnOnB:
                     {
-                        var alarmComplexRating = GetRating(eKitLabel.KitB);
-                        if (alarmComplexRating.Value == eRating.Norm || alarmComplexRating.Value == eRating.Atmospheric)
+                        var alarmComplexRating = GetRating(eKitLabel.B);
+                        if (alarmComplexRating.Value == eRating.Norm || alarmComplexRating.Value == eRating.Warn)
                         {
                             return eComplexAdvice.Continue;
                         }
 
-                        eKitLabel reserveKit = eKitLabel.KitA;
+                        eKitLabel reserveKit = eKitLabel.A;
                         var reserveComplexRating = GetRating(reserveKit);
-                        _keeper.Logger.Error($"Авария рабочего комплекта, комплект:{eKitLabel.KitB}, оценка юнита:{GetHalfComplex(eKitLabel.KitB).Rating}, интегральная оценка комплекта:{alarmComplexRating}");
+                        _keeper.Logger.Error($"Авария рабочего комплекта, комплект:{eKitLabel.B}, оценка юнита:{GetHalfComplex(eKitLabel.B).Rating}, интегральная оценка комплекта:{alarmComplexRating}");
 
                         if (SoloMode)
                         {
@@ -579,7 +579,7 @@ namespace Telsavel.ZalreRixServer.Keepers
                             }
                             _automaticActionCount++;
                             eComplexAdvice action =
-                                Keeper.LocalKit.Label == eKitLabel.KitA ? eComplexAdvice.SwitchToA : eComplexAdvice.SwitchToB;
+                                Keeper.LocalKit.Label == eKitLabel.A ? eComplexAdvice.SwitchToA : eComplexAdvice.SwitchToB;
                             _keeper.Logger.Info($"(5) Принято решение о попытке востановления комплекса путем применения действия {action}");
                             return action;
                         }
@@ -591,9 +591,9 @@ namespace Telsavel.ZalreRixServer.Keepers
                         }
 
                         _automaticActionCount++;
-                        eComplexAdvice action1 = reserveKit == eKitLabel.KitA ? eComplexAdvice.SwitchToA : eComplexAdvice.SwitchToB;
+                        eComplexAdvice action1 = reserveKit == eKitLabel.A ? eComplexAdvice.SwitchToA : eComplexAdvice.SwitchToB;
 
-                        if (reserveComplexRating.Value == eRating.Norm || reserveComplexRating.Value == eRating.Atmospheric)
+                        if (reserveComplexRating.Value == eRating.Norm || reserveComplexRating.Value == eRating.Warn)
                         {
                             _keeper.Logger.Info($"(7) Принято решение о переключении на резервный комплект путем применения действия {action1}");
                             return action1;
@@ -609,8 +609,8 @@ namespace Telsavel.ZalreRixServer.Keepers
                         return eComplexAdvice.PutDown;
 
                     }
-                case eKeeperComplexStatus.Off:
-                case eKeeperComplexStatus.Invalid:
+                case eKeeperComplexStatus.OnOff:
+                case eKeeperComplexStatus.OnInvalid:
                     return getRecoveryAdvice(localStatus);
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -618,7 +618,7 @@ namespace Telsavel.ZalreRixServer.Keepers
         }
 
         /// <summary>
-        /// Used for Off, Invalid and an activated Mixed complex with a peer. The count is
+        /// Used for OnOff, OnInvalid and an activated OnProcessing complex with a peer. The count is
         /// incremented before the remote-Off check, so a PutDown for lack of a reserve also
         /// consumes one attempt.
         /// </summary>
@@ -641,7 +641,7 @@ namespace Telsavel.ZalreRixServer.Keepers
             }
 
             eComplexAdvice action = SoloMode
-                ? (this.Keeper.LocalKit.Label == eKitLabel.KitA ? eComplexAdvice.SwitchToA : eComplexAdvice.SwitchToB)
+                ? (this.Keeper.LocalKit.Label == eKitLabel.A ? eComplexAdvice.SwitchToA : eComplexAdvice.SwitchToB)
                 : SelectKitForRecoveryFromInvalidStatus();
 
             _keeper.Logger.Info($"(2) Принято решение о попытке востановления комплекса из состояния {localStatus} путем применения действия {action}");
@@ -674,11 +674,11 @@ namespace Telsavel.ZalreRixServer.Keepers
         }
         
         /// <summary>
-        /// KitNull maps to null; any other label that is not local is taken to be the remote kit.
+        /// Unset maps to null; any other label that is not local is taken to be the remote kit.
         /// </summary>
         private iHalfComplex GetHalfComplex(eKitLabel kit)
         {
-            return kit == eKitLabel.KitNull
+            return kit == eKitLabel.Unset
                 ? null
                 : Keeper.LocalKit.Label == kit
                     ? (iHalfComplex)Keeper.LocalKit

@@ -122,7 +122,7 @@ namespace Telsavel.ZalreRixServer.Keepers
                         {
                             _keeper.Logger.Info(
                                 $"Актуальнось режима SlaveMode под сомнением по причине: {diag}, запускаю процедуру выборов.");
-                            _keeper.Logger.Info($"Event: {eKeeperTaskEvent.SlaveElectionsStarted}");
+                            _keeper.Logger.Info($"Event: {eKeeperTaskEvent.CloseIrrelevantSlave}");
                             Complete = true;
                             return;
                         }
@@ -147,7 +147,7 @@ namespace Telsavel.ZalreRixServer.Keepers
                             {
                                 _keeper.Logger.Error("Обнаружена ошибка в процедуре переключения комплектов, получен EndKSP без StartKSP");
                             }
-                            else if (act.action == eInternalComplexAction.ComplexOnOff)
+                            else if (act.action == eInternalComplexAction.Mode)
                             {
                                 _keeper.LocalKit.EnableComplexAutomationByDefault = act.arg != 0;
                                 _keeper.Logger.Info((act.arg != 0 ? "Включение" : "Блокировка") +
@@ -192,7 +192,7 @@ namespace Telsavel.ZalreRixServer.Keepers
                                 _state = eState.KspComplete;
                                 _kspTimer = 4000;
                             }
-                            else if (act.action == eInternalComplexAction.ComplexOnOff)
+                            else if (act.action == eInternalComplexAction.Mode)
                             {
                                 _keeper.LocalKit.EnableComplexAutomationByDefault = act.arg != 0;
                                 _keeper.Logger.Info((act.arg != 0 ? "Включение" : "Блокировка") +
@@ -222,7 +222,7 @@ namespace Telsavel.ZalreRixServer.Keepers
         {
             diag = eRelevantDiag.None;
 
-            if (_keeper.LinkState != eLinkState.Normal )
+            if (_keeper.LinkState != eLinkState.Paired )
             {
                 diag = eRelevantDiag.Offline;
                 return false;

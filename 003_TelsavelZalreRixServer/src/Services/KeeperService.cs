@@ -1,11 +1,7 @@
 using NLog;
-using Telsavel.Libraries.EmulatorSubscribers;
-using Telsavel.Libraries.Utils;
 using Telsavel.ZalreRix.Interface;
-using Telsavel.ZalreRix.Interface.Definitions.Kit;
 using Telsavel.ZalreRixServer.Keepers;
 using Telsavel.ZalreRixServer.Kits;
-using TelsavelGnssService;
 using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
@@ -131,6 +127,7 @@ namespace Telsavel.ZalreRixServer.Services
         public void Dispose()
         {
             _timer?.Dispose();
+            _currentKeeper?.Dispose();
             _onStatusChange?.Dispose();
             _cancel.Dispose();
         }

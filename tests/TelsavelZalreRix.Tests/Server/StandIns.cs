@@ -30,6 +30,8 @@ public static class TestStandIns
         Settings.Default.PiPort = ((IPEndPoint)Display.LocalEndpoint).Port;
         Settings.Default.ClientPort = FreePort();
         Settings.Default.KeeperPort = FreePort();
+        // No automatic switching: the tests switch the kit themselves.
+        Settings.Default.EnableComplexAutomationByDefault = false;
     }
 
     /// <summary>Makes sure the stand-ins run and the settings point at them.</summary>
