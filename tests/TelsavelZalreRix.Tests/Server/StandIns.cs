@@ -32,6 +32,7 @@ public static class TestStandIns
         Settings.Default.KeeperPort = FreePort();
         // No automatic switching: the tests switch the kit themselves.
         Settings.Default.EnableComplexAutomationByDefault = false;
+        Settings.Default.OfflineTimeout = 1000;
     }
 
     /// <summary>Makes sure the stand-ins run and the settings point at them.</summary>
