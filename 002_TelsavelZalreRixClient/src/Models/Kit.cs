@@ -42,7 +42,7 @@ namespace Telsavel.ZalreRixClient.Models
         /// A reply whose Secret differs from this value is dropped, so the properties keep their
         /// last accepted values.
         /// </summary>
-        private const string _cSecret = "1234567890";
+        private const string _cSecret = KitServerService._cSecret;
 
         public string Label { get; private set; }
 

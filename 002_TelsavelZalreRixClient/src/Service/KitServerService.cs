@@ -17,7 +17,7 @@ namespace Telsavel.ZalreRixClient.Service;
 /// </summary>
 internal class KitServerService
 {
-    private const string _cSecret = "<client-secret>";
+    internal const string _cSecret = "<client-secret>";
     /// <summary>
     /// Each call takes its deadline from DateTime.UtcNow plus this many milliseconds, so every
     /// request gets its own 5 second window from when it starts, not from when the service was
