@@ -333,6 +333,7 @@ internal class KitServerService
         // RpcException, including DeadlineExceeded, reach the caller.
         try
         {
+            settings.Secret = _cSecret;
             var resp = await Service.SetKitSettingsAsync(settings, deadline: DateTime.UtcNow.AddMilliseconds(_cRequestTimeout));
             // SetKitSettingsAsync counts as success only when the reply echoes the same secret
             // that every request carries; any other reply, a missed deadline or any RPC exception
