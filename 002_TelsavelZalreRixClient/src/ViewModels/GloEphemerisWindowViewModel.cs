@@ -130,11 +130,12 @@ namespace Telsavel.ZalreRixClient.ViewModels
                 IsLoading = true;
                 _count = await _kit.GetGloEphemsCountAsync();
                 _savedCount = await _kit.GetSavedGloEphemsCountAsync();
-                // Page count is count / 100 + 1. For example, 250 records give 3 pages, and an
-                // exact 200 still gives 3, the last one empty. The cast to int happens before the
+                // Page count is (count - 1) / 100 + 1. For example, 250 records give 3 pages, an
+                // exact 200 gives 2 and 0 gives 1. The cast to int happens before the
                 // division, so counts above int.MaxValue wrap.
-                CountPage = (int)_count / _countPerPage + 1;
-                SavedCountPage = (int)_savedCount / _countPerPage + 1;
+                CountPage = (int)(_count - 1) / _countPerPage + 1;
+                SavedCountPage = (int)(_savedCount - 1) / _countPerPage + 1;
+                CurrentPage = SavedCurrentPage = 1;
                 LoadStatus = "Чтение текущих значений";
                 GloEphems.Clear();
                 GloEphems.AddRange(await _kit.GetGloEphemsAsync());
@@ -160,7 +161,7 @@ namespace Telsavel.ZalreRixClient.ViewModels
         {
             await _kit.SaveGloEphemsAsync(param.OfType<GloEphem>().ToList());
             // Reload after every change so counts and both pages match the server. This resets the
-            // lists to the first page but leaves CurrentPage unchanged.
+            // lists and their page numbers to the first page.
             await Update();
         }
         private void DoDeleteSavedGloEphems(IList param)
@@ -186,7 +187,7 @@ namespace Telsavel.ZalreRixClient.ViewModels
         {
             // CurrentPage is one-based, and the next page starts at offset CurrentPage * 100. For
             // example, on page 2 of 250 records this fetches from offset 200.
-            if (_currentPage > _count / _countPerPage)
+            if (_currentPage > (_count - 1) / _countPerPage)
                 return;
             GloEphems.Clear();
             GloEphems.AddRange(await _kit.GetGloEphemsAsync(_currentPage * _countPerPage));
@@ -242,7 +243,7 @@ namespace Telsavel.ZalreRixClient.ViewModels
         /// </summary>
         public async Task SavedNext()
         {
-            if (_savedCurrentPage > _savedCount / _countPerPage)
+            if (_savedCurrentPage > (_savedCount - 1) / _countPerPage)
                 return;
             SavedGloEphems.Clear();
             SavedGloEphems.AddRange(await _kit.GetSavedGloEphemsAsync(_savedCurrentPage * _countPerPage));

@@ -180,10 +180,12 @@ internal class GpsEphemerisWindowViewModel : ChildWindowViewModel
 
             _savedCount = await _kit.GetSavedGpsEphemsCountAsync();
 
-            // Integer division plus one. For example, 250 records give 250 / 100 + 1 = 3 pages.
-            CountPage = (int)_count / _countPerPage + 1;
+            // Integer division plus one. For example, 250 records give 249 / 100 + 1 = 3 pages.
+            CountPage = (int)(_count - 1) / _countPerPage + 1;
 
-            SavedCountPage = (int)_savedCount / _countPerPage + 1;
+            SavedCountPage = (int)(_savedCount - 1) / _countPerPage + 1;
+
+            CurrentPage = SavedCurrentPage = 1;
 
             LoadStatus = $@"Чтение текущих значений";
 
@@ -233,12 +235,12 @@ internal class GpsEphemerisWindowViewModel : ChildWindowViewModel
 
     /// <summary>
     /// The offset passed to the kit is a zero-based record index. On page 1, Next requests offset
-    /// 100. The guard stops paging once _currentPage exceeds _count / 100; with 250 records, paging
-    /// stops after page 3.
+    /// 100. The guard stops paging once _currentPage exceeds (_count - 1) / 100; with 250 records,
+    /// paging stops after page 3.
     /// </summary>
     public async Task Next()
     {
-        if (_currentPage > _count / _countPerPage)
+        if (_currentPage > (_count - 1) / _countPerPage)
         {
             return;
         }
@@ -299,7 +301,7 @@ internal class GpsEphemerisWindowViewModel : ChildWindowViewModel
     /// </summary>
     public async Task SavedNext()
     {
-        if (_savedCurrentPage > _savedCount / _countPerPage)
+        if (_savedCurrentPage > (_savedCount - 1) / _countPerPage)
         {
             return;
         }

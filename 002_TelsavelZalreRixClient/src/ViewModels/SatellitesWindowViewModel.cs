@@ -100,10 +100,11 @@ internal class SatellitesWindowViewModel : ChildWindowViewModel
 
             _count = await _kit.GetSatelliteDetailsCountAsync();
             _savedCount = await _kit.GetSavedSatelliteDetailsCountAsync();
-            // Integer division plus one, so 250 records with 100 per page gives 250 / 100 + 1 = 3
-            // pages.
-            CountPage = (int)_count / _countPerPage + 1;
-            SavedCountPage = (int)_savedCount / _countPerPage + 1;
+            // Integer division plus one, so 250 records with 100 per page gives 249 / 100 + 1 = 3
+            // pages, and 200 give 2.
+            CountPage = (int)(_count - 1) / _countPerPage + 1;
+            SavedCountPage = (int)(_savedCount - 1) / _countPerPage + 1;
+            CurrentPage = SavedCurrentPage = 1;
 
             LoadStatus = "Чтение текущих значений";
             SatelliteDetails.Clear();
@@ -166,8 +167,8 @@ internal class SatellitesWindowViewModel : ChildWindowViewModel
 
     public async Task Next()
     {
-        // With 250 records, 250 / 100 = 2, so pages 1 and 2 can advance and page 3 is the last.
-        if (_currentPage > _count / _countPerPage)
+        // With 250 records, 249 / 100 = 2, so pages 1 and 2 can advance and page 3 is the last.
+        if (_currentPage > (_count - 1) / _countPerPage)
             return;
 
         SatelliteDetails.Clear();
@@ -221,7 +222,7 @@ internal class SatellitesWindowViewModel : ChildWindowViewModel
 
     public async Task SavedNext()
     {
-        if (_savedCurrentPage > _savedCount / _countPerPage)
+        if (_savedCurrentPage > (_savedCount - 1) / _countPerPage)
             return;
 
         SavedSatelliteDetails.Clear();

@@ -122,10 +122,11 @@ namespace Telsavel.ZalreRixClient.ViewModels
 		        // Counts are read before the rows so the page totals are set when the lists fill.
 		        _count = await _kit.GetSolutionsCountAsync();
 		        _savedCount = await _kit.GetSavedSolutionsCountAsync();
-		        // Example: 250 rows give 250 / 100 + 1 = 3 pages. 0 rows still give 1 page. The
+		        // Example: 250 rows give 249 / 100 + 1 = 3 pages, 200 give 2, 0 still give 1. The
 		        // long count is cast to int first.
-		        CountPage = (((int) _count) / _countPerPage) + 1;
-		        SavedCountPage = (((int) _savedCount) / _countPerPage) + 1;
+		        CountPage = (((int) _count - 1) / _countPerPage) + 1;
+		        SavedCountPage = (((int) _savedCount - 1) / _countPerPage) + 1;
+		        CurrentPage = SavedCurrentPage = 1;
 
 		        LoadStatus = "Чтение текущих значений";
 		        Solutions.Clear();
@@ -182,7 +183,7 @@ namespace Telsavel.ZalreRixClient.ViewModels
         {
 	        // Long division. With 250 rows, pages 1 and 2 may advance and page 3 stops here, since
 	        // 3 > 2.
-	        if (_currentPage > (_count / _countPerPage))
+	        if (_currentPage > ((_count - 1) / _countPerPage))
 	        {
 		        return;
 	        }
@@ -237,7 +238,7 @@ namespace Telsavel.ZalreRixClient.ViewModels
 		public async Task SavedNext()
         {
 	        // Same paging rule as Next, applied to the archive count and page.
-	        if (_savedCurrentPage > (_savedCount / _countPerPage))
+	        if (_savedCurrentPage > ((_savedCount - 1) / _countPerPage))
 	        {
 		        return;
 	        }
