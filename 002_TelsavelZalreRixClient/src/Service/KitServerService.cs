@@ -17,7 +17,7 @@ namespace Telsavel.ZalreRixClient.Service;
 /// </summary>
 internal class KitServerService
 {
-    private const string _cSecret = "<client-secret>";
+    internal const string _cSecret = "<client-secret>";
     /// <summary>
     /// Each call takes its deadline from DateTime.UtcNow plus this many milliseconds, so every
     /// request gets its own 5 second window from when it starts, not from when the service was
@@ -333,6 +333,7 @@ internal class KitServerService
         // RpcException, including DeadlineExceeded, reach the caller.
         try
         {
+            settings.Secret = _cSecret;
             var resp = await Service.SetKitSettingsAsync(settings, deadline: DateTime.UtcNow.AddMilliseconds(_cRequestTimeout));
             // SetKitSettingsAsync counts as success only when the reply echoes the same secret
             // that every request carries; any other reply, a missed deadline or any RPC exception
