@@ -1,5 +1,5 @@
 // Stand-in for the ComNav GNSS receiver, a device that can't be had here.
-// Usage: ReceiverStandIn [port] [--lat deg] [--lon deg] [--status n] [--gps prn,prn,...] [--glo slot,slot,...]
+// Usage: ReceiverStandIn [port] [--lat deg] [--lon deg] [--status n] [--gps prn,prn,...] [--glo slot,slot,...] [--ephemeris-period s]
 using System.Globalization;
 using StandIns;
 
@@ -14,6 +14,7 @@ for (var i = 0; i < args.Length; i++)
         case "--status": options.SolutionStatus = uint.Parse(args[++i]); break;
         case "--gps": options.Gps = args[++i].Split(',').Select(int.Parse).ToArray(); break;
         case "--glo": options.Glonass = args[++i].Split(',').Select(int.Parse).ToArray(); break;
+        case "--ephemeris-period": options.EphemerisPeriod = int.Parse(args[++i]); break;
         default: port = int.Parse(args[i]); break;
     }
 }

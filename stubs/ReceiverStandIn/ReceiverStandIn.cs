@@ -14,6 +14,8 @@ public class ReceiverOptions
     public uint SolutionStatus { get; set; }
     public int[] Gps { get; set; } = { 3, 7, 12, 19, 24 };
     public int[] Glonass { get; set; } = { 1, 2, 9, 17 };
+    /// <summary>Seconds between the new ephemerides that the stand-in issues.</summary>
+    public int EphemerisPeriod { get; set; } = 60;
 }
 
 public class ReceiverStandIn
@@ -117,7 +119,7 @@ public class ReceiverStandIn
 
     /// <summary>
     /// [port] NAMEB [ONTIME period | ONCHANGED | ONCE]: the frame goes out now, and again every
-    /// period seconds for ONTIME. The stand-in's logs don't change, so ONCHANGED sends once.
+    /// period seconds for ONTIME, or with each new ephemeris (every EphemerisPeriod) for ONCHANGED.
     /// </summary>
     private bool Log(string[] words, Dictionary<string, Timer> logs, Action<byte[]> write)
     {
@@ -141,7 +143,8 @@ public class ReceiverStandIn
 
         if (logs.Remove(name, out var old)) old.Dispose();
         logs[name] = new Timer(_ => write(frame()), null, TimeSpan.FromMilliseconds(50),
-            trigger == "ONTIME" ? TimeSpan.FromSeconds(period) : Timeout.InfiniteTimeSpan);
+            trigger == "ONTIME" ? TimeSpan.FromSeconds(period)
+            : trigger == "ONCHANGED" ? TimeSpan.FromSeconds(_options.EphemerisPeriod) : Timeout.InfiniteTimeSpan);
         return true;
     }
 

@@ -108,24 +108,26 @@ public class WindowJobTests : IClassFixture<ServerFixture>
             a => _client.GetSavedSatelliteDetailsCountAsync(a));
     }
 
-    // The stand-in sends each ephemeris once, while the server starts and the kit is off, so the server
-    // stores none: the load shows its counts of 0, and there is no row to save.
     [AvaloniaFact]
     public async Task GpsEphemerides()
     {
+        await Fill(a => _client.GetGpsEphemsCountAsync(a));
         var vm = new GpsEphemerisWindowViewModel(_kit);
 
         await Load(vm, vm.GpsEphems, vm.SavedGpsEphems, () => (vm.CountPage, vm.SavedCountPage),
             a => _client.GetGpsEphemsCountAsync(a), a => _client.GetSavedGpsEphemsCountAsync(a));
+        await SaveThenDeleteSaved(vm.GpsEphems, vm.SavedGpsEphems, vm.SaveGpsEphems, vm.DeleteSavedGpsEphems, a => _client.GetSavedGpsEphemsCountAsync(a));
     }
 
     [AvaloniaFact]
     public async Task GloEphemerides()
     {
+        await Fill(a => _client.GetGloEphemsCountAsync(a));
         var vm = new GloEphemerisWindowViewModel(_kit);
 
         await Load(vm, vm.GloEphems, vm.SavedGloEphems, () => (vm.CountPage, vm.SavedCountPage),
             a => _client.GetGloEphemsCountAsync(a), a => _client.GetSavedGloEphemsCountAsync(a));
+        await SaveThenDeleteSaved(vm.GloEphems, vm.SavedGloEphems, vm.SaveGloEphems, vm.DeleteSavedGloEphems, a => _client.GetSavedGloEphemsCountAsync(a));
     }
 
     [AvaloniaFact]
