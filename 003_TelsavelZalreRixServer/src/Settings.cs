@@ -34,7 +34,7 @@ namespace Telsavel.ZalreRixServer
         public bool EnableComplexAutomationByDefault { get; set; } = true;
         public int TimerTimeoutMs { get; set; } = 100;
 
-        public string KeeperRemoteIP { get; set; } = "127.0.0.1";
+        public string KeeperRemoteIP { get; set; } = "";
         public int KeeperPort { get; set; } = 1734;
         public int ClientPort { get; set; } = 7341;
 

@@ -25,7 +25,6 @@ public class MongoStandIn
     private readonly Dictionary<string, List<BsonDocument>> _collections = new();
     private readonly Dictionary<string, List<BsonDocument>> _indexes = new();
     private readonly Dictionary<long, (string Ns, Queue<BsonDocument> Left)> _cursors = new();
-    private readonly List<TcpClient> _clients = new();
     private TcpListener _listener;
     private long _lastCursor;
     private int _lastRequest;
@@ -40,13 +39,6 @@ public class MongoStandIn
         return ((IPEndPoint)_listener.LocalEndpoint).Port;
     }
 
-    /// <summary>Stops listening and closes the open connections.</summary>
-    public void Stop()
-    {
-        _listener.Stop();
-        lock (_clients) foreach (var client in _clients) client.Dispose();
-    }
-
     private async Task Accept()
     {
         while (true)
@@ -54,7 +46,6 @@ public class MongoStandIn
             TcpClient client;
             try { client = await _listener.AcceptTcpClientAsync(); }
             catch (Exception) { return; }
-            lock (_clients) _clients.Add(client);
             _ = Serve(client);
         }
     }
@@ -79,7 +70,6 @@ public class MongoStandIn
             }
         }
         catch (Exception) { }
-        lock (_clients) _clients.Remove(client);
         client.Dispose();
     }
 

@@ -14,7 +14,7 @@ public class ReceiverOptions
     public uint SolutionStatus { get; set; }
     public int[] Gps { get; set; } = { 3, 7, 12, 19, 24 };
     public int[] Glonass { get; set; } = { 1, 2, 9, 17 };
-    /// <summary>Seconds between the new ephemerides that the stand-in issues.</summary>
+    /// <summary>Seconds between the ephemerides that the ONCHANGED logs re-send.</summary>
     public int EphemerisPeriod { get; set; } = 60;
 }
 
@@ -46,8 +46,6 @@ public class ReceiverStandIn
         _ = Accept();
         return ((IPEndPoint)_listener.LocalEndpoint).Port;
     }
-
-    public void Stop() => _listener.Stop();
 
     private async Task Accept()
     {
@@ -119,7 +117,7 @@ public class ReceiverStandIn
 
     /// <summary>
     /// [port] NAMEB [ONTIME period | ONCHANGED | ONCE]: the frame goes out now, and again every
-    /// period seconds for ONTIME, or with each new ephemeris (every EphemerisPeriod) for ONCHANGED.
+    /// period seconds for ONTIME, or every EphemerisPeriod seconds for ONCHANGED.
     /// </summary>
     private bool Log(string[] words, Dictionary<string, Timer> logs, Action<byte[]> write)
     {

@@ -30,6 +30,7 @@ public static class TestStandIns
         Settings.Default.PiPort = ((IPEndPoint)Display.LocalEndpoint).Port;
         Settings.Default.ClientPort = FreePort();
         Settings.Default.KeeperPort = FreePort();
+        Settings.Default.KeeperRemoteIP = "127.0.0.1";
         // No automatic switching: the tests switch the kit themselves.
         Settings.Default.EnableComplexAutomationByDefault = false;
         Settings.Default.OfflineTimeout = 1000;
