@@ -4,8 +4,10 @@ using Avalonia.Headless.XUnit;
 using Grpc.Core;
 using Telsavel.ZalreRix.Interface;
 using Telsavel.ZalreRixClient;
+using Telsavel.ZalreRixClient.Converters;
 using Telsavel.ZalreRixClient.Models;
 using Telsavel.ZalreRixClient.ViewModels;
+using Telsavel.ZalreRixClient.Views.Controls;
 using Telsavel.ZalreRixServer.Services;
 using TelsavelZalreRix.Tests.Server;
 using Xunit;
@@ -18,7 +20,8 @@ public class WindowJobTests : IClassFixture<ServerFixture>
     private readonly ServerFixture _server;
     private readonly gRpcClientService.gRpcClientServiceClient _client;
     // The kit of one panel, on the test's server; Settings.Default.Servers stays as the other client tests set it.
-    private readonly Kit _kit = new($"http://127.0.0.1:{ZalreRixConfig.ClientPort}");
+    private static readonly string _address = $"http://127.0.0.1:{ZalreRixConfig.ClientPort}";
+    private readonly Kit _kit = new(_address);
 
     public WindowJobTests(ServerFixture server)
     {
@@ -71,6 +74,32 @@ public class WindowJobTests : IClassFixture<ServerFixture>
         deleteSaved.Execute(new List<T> { saved[^1] });
         await WaitFor(() => Task.FromResult(saved.Count), a => a == before);
         Assert.Equal(before, await Count(savedCount));
+    }
+
+    [AvaloniaFact]
+    public async Task KitPanelShowsTheKitAndTheSolutionsOfItsReceiver()
+    {
+        using var panel = new KitViewModel(_address, (App)Application.Current!, new CancellationTokenSource());
+        await panel.Init();
+
+        await WaitFor(() => Task.FromResult(panel.Solutions!.Count(a => a.Latitude != 0)), a => a > 0);
+        var details = await _client.GetKitDetailsAsync(new HandshakeRequest { Secret = _server.Secret });
+        Assert.Equal((details.Label, StateHelper.ToDisplay(details.State)), (panel.Label, panel.State));
+        Assert.Equal(new[] { "Gpsglonass", "Glonass", "Gps" }, panel.Solutions!.Select(a => a.Title));
+        Assert.Equal(TestStandIns.ReceiverOptions.Latitude, panel.Solutions!.First(a => a.Latitude != 0).Latitude);
+    }
+
+    [AvaloniaFact]
+    public async Task KitPanelPowerCommandsTurnTheServerKitActiveThenOff()
+    {
+        using var panel = new KitViewModel(_address, (App)Application.Current!, new CancellationTokenSource());
+        var handshake = new HandshakeRequest { Secret = _server.Secret };
+
+        foreach (var (command, state) in new[] { (panel.TurnOnActive, eState.Active), (panel.TurnOff, eState.Off) })
+        {
+            command.Execute(null);
+            Assert.Equal(state, (await WaitFor(() => _client.GetKitDetailsAsync(handshake).ResponseAsync, a => a.State == state)).State);
+        }
     }
 
     [AvaloniaFact]
@@ -151,6 +180,8 @@ public class WindowJobTests : IClassFixture<ServerFixture>
             await reloaded.Init();
             Assert.Equal((eKitLabel.B, 48, 30, 0.0, 24, 15, 0.0, 25.0), (reloaded.Label, reloaded.LatitudeDeg, reloaded.LatitudeMin,
                 reloaded.LatitudeSec, reloaded.LongitudeDeg, reloaded.LongitudeMin, reloaded.LongitudeSec, reloaded.Premission));
+            var file = Newtonsoft.Json.JsonConvert.DeserializeObject<Telsavel.ZalreRixServer.Settings>(File.ReadAllText("server.settings.json"))!;
+            Assert.Equal((2, 48.5, 24.25, 25.0), (file.Label, file.Latitude, file.Longitude, file.Premission));
         }
         finally
         {

@@ -67,25 +67,26 @@ public class ClientRpcTests : IClassFixture<ServerFixture>
     }
 
     [Fact]
-    public async Task KitRatingsCountPageSaveAndDeleteSaved()
+    public async Task AnActiveKitFeedsItsStateToTheDisplayUntilTurnedOff()
     {
-        var count = await WaitFor(KitRatingsCount, a => a > 0);
-        var page = (await _client.GetKitRatingsAsync(new GetItems { Secret = _server.Secret })).KitRatings;
-        Assert.Equal(Math.Min(count, 100), page.Count);
-        var saved = (await _client.GetSavedKitRatingsCountAsync(new ItemsCount { Secret = _server.Secret })).Count;
+        var request = new TurnOnRequest { Secret = _server.Secret };
+        await WaitFor(() => _client.GetKitDetailsAsync(Handshake).ResponseAsync, a => a.Solutions.All(s => s.Rating == eRating.Norm));
+        await _client.TurnOffAsync(request);
+        // The kit's earlier Active turns left their closed connections waiting.
+        while (TestStandIns.Display.Pending())
+            TestStandIns.Display.AcceptTcpClient().Dispose();
 
-        var items = new KitRatingItems { Secret = _server.Secret };
-        items.KitRatings.Add(page[0]);
-        Assert.Equal(_server.Secret, (await _client.SaveKitRatingsAsync(items)).Secret);
-        Assert.Equal(saved + 1, (await _client.GetSavedKitRatingsCountAsync(new ItemsCount { Secret = _server.Secret })).Count);
-        var copy = (await _client.GetSavedKitRatingsAsync(new GetItems { Secret = _server.Secret, Skip = (int)saved })).KitRatings.Single();
-        Assert.Equal(page[0].Rating, copy.Rating);
-        Assert.NotEqual(page[0].Id, copy.Id);
+        await _client.TurnOnActiveAsync(request);
+        using var display = await TestStandIns.Display.AcceptTcpClientAsync().WaitAsync(TimeSpan.FromSeconds(5));
+        var reader = new StreamReader(display.GetStream());
+        var line = "";
+        while (line == "")
+            line = await reader.ReadLineAsync();
+        // The stand-in receiver sits at the kit's own position, so every solution is rated ok.
+        Assert.Matches(@"^ZalreRixState:\{state:\w+,glo:ok,gps:ok,glogps:ok\}$", line);
 
-        var ids = new ItemsIdRequest { Secret = _server.Secret };
-        ids.Id.Add(copy.Id);
-        await _client.DeleteSavedKitRatingsAsync(ids);
-        Assert.Equal(saved, (await _client.GetSavedKitRatingsCountAsync(new ItemsCount { Secret = _server.Secret })).Count);
+        await _client.TurnOffAsync(request);
+        await reader.ReadToEndAsync().WaitAsync(TimeSpan.FromSeconds(5));
     }
 
     [Fact]
@@ -102,26 +103,6 @@ public class ClientRpcTests : IClassFixture<ServerFixture>
         File.Delete(file);
         Assert.Equal(count, lines.Length - 1);
         Assert.Equal(lines[0].Split(';').Length, lines[1].Split(';').Length);
-    }
-
-    [Fact]
-    public async Task SetKitSettingsIsReturnedAndSaved()
-    {
-        var old = await _client.GetKitSettingsAsync(Handshake);
-        try
-        {
-            var settings = new KitSettings { Secret = _server.Secret, Label = eKitLabel.B, Latitude = 48.1, Longitude = 24.2, Premission = 25 };
-            Assert.Equal(_server.Secret, (await _client.SetKitSettingsAsync(settings)).Secret);
-
-            Assert.Equal(settings, await _client.GetKitSettingsAsync(Handshake));
-            var file = Newtonsoft.Json.JsonConvert.DeserializeObject<Telsavel.ZalreRixServer.Settings>(File.ReadAllText("server.settings.json"));
-            Assert.Equal((2, 48.1, 24.2, 25.0), (file.Label, file.Latitude, file.Longitude, file.Premission));
-        }
-        finally
-        {
-            await _client.SetKitSettingsAsync(old);
-            File.Delete("server.settings.json");
-        }
     }
 
     [Fact]

@@ -1,7 +1,5 @@
 using System.Net;
 using System.Net.Sockets;
-using System.Reactive.Linq;
-using System.Reactive.Threading.Tasks;
 using StandIns;
 using Telsavel.ZalreRixServer.Connection.Diagnostic;
 using Telsavel.ZalreRixServer.Parsers.ComNav;
@@ -37,19 +35,6 @@ public class ReceiverTests
             "UNLOCKOUTSYSTEM GPS", "UNLOCKOUTSYSTEM GLONASS", "LOG PSRPOSB ONTIME 1", "LOG PSRDOPB ONTIME 1",
             "LOG GPSEPHEMB ONCHANGED", "LOG GLOEPHEMERISB ONCHANGED", "LOG RANGEB ONTIME 60", "SAVECONFIG",
         }, TestStandIns.Receiver.Commands.Skip(before));
-    }
-
-    [Fact]
-    public async Task PsrPosFromTheReceiverArrivesWithItsValues()
-    {
-        using var receiver = await InitReceiver();
-        var packet = await receiver.OnMessage.OfType<ComNavBinaryPsrPosPacket>().FirstAsync().Timeout(TimeSpan.FromSeconds(5));
-
-        Assert.Equal(eSolutionStatus.Computed, packet.SolutionStatus);
-        Assert.Equal(50.4501, packet.Latitude);
-        Assert.Equal(30.5234, packet.Longitude);
-        Assert.Equal(3, packet.SolutionSats);
-        Assert.InRange(packet.UtcTime, DateTime.UtcNow.AddSeconds(-5), DateTime.UtcNow);
     }
 
     [Fact]

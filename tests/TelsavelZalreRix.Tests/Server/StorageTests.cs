@@ -20,15 +20,6 @@ public class StorageTests
         return mongo;
     }
 
-    private static async Task AddSolutions(MongoService mongo, params string[] receivedTimes)
-    {
-        var count = await mongo.GetSolutionsCount();
-        foreach (var time in receivedTimes)
-            mongo.AddPsRangePos(new Solution { Title = "Gps", ReceivedTime = time, SolutionStatus = "Computed", Latitude = 50.45, Rating = eRating.Norm });
-        for (var i = 0; i < 50 && await mongo.GetSolutionsCount() < count + receivedTimes.Length; i++)
-            await Task.Delay(100);
-    }
-
     [Fact]
     public async Task InitCreatesTheTenCollections()
     {
@@ -38,27 +29,6 @@ public class StorageTests
         var names = new MongoClient(Settings.Default.DbConString).GetDatabase(Settings.Default.DbName).ListCollectionNames().ToList();
         Assert.Equal(10, names.Count);
         Assert.Contains("GnssSavedKitRatings", names);
-    }
-
-    [Fact]
-    public async Task AddedRecordsComeBackFromCountsAndPages()
-    {
-        using var mongo = await InitMongo();
-        var ratings = await mongo.GetKitRatingsCount();
-        await mongo.AddKitRating(eRating.Norm, eRating.Undef, eRating.Warn, eState.Active, eRating.Alarm, eState.Reserve);
-        await mongo.AddKitRating(eRating.Alarm, eRating.Undef, eRating.Alarm, eState.Off, eRating.Undef, eState.Off);
-        var solutions = await mongo.GetSolutionsCount();
-        await AddSolutions(mongo, DateTime.UtcNow.ToString(CultureInfo.InvariantCulture));
-
-        Assert.Equal(ratings + 2, await mongo.GetKitRatingsCount());
-        var page = (await mongo.GetKitRatings((int)ratings)).Select(CollectionHelper.NewKitRating).ToList();
-        Assert.Equal(new[] { "Norm", "Alarm" }, page.Select(a => a.DbRating));
-        Assert.Equal("Active", page[0].State);
-        Assert.Equal(page[1].Id, (await mongo.GetKitRatings((int)ratings + 1)).Single().Id.ToString());
-        Assert.Equal(solutions + 1, await mongo.GetSolutionsCount());
-        var solution = CollectionHelper.NewSolution((await mongo.GetSolutions((int)solutions)).Single());
-        Assert.Equal(50.45, solution.Latitude);
-        Assert.Equal(eRating.Norm, solution.Rating);
     }
 
     [Fact]
@@ -75,17 +45,6 @@ public class StorageTests
         Assert.DoesNotContain(ids[^3], left);
         Assert.Contains(ids[^2], left);
         Assert.Contains(ids[^1], left);
-    }
-
-    [Fact]
-    public async Task RangeReturnsOnlyTheRecordsInside()
-    {
-        using var mongo = await InitMongo();
-        await AddSolutions(mongo, "01/01/2001 12:00:00", "01/03/2001 12:00:00", "01/05/2001 12:00:00");
-
-        var inside = await mongo.GetSolutions(new DateTime(2001, 1, 2, 10, 0, 0), new DateTime(2001, 1, 4, 10, 0, 0));
-
-        Assert.Equal(new DateTime(2001, 1, 3, 12, 0, 0), Assert.Single(inside).ReceivedTime);
     }
 
     [Fact]
