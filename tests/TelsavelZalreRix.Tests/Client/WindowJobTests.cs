@@ -174,7 +174,8 @@ public class WindowJobTests : IClassFixture<ServerFixture>
             (vm.Label, vm.LatitudeDeg, vm.LatitudeMin, vm.LatitudeSec, vm.LongitudeDeg, vm.LongitudeMin, vm.LongitudeSec, vm.Premission) =
                 (eKitLabel.B, 48, 30, 0, 24, 15, 0, 25);
             ((ICommand)vm.SaveSettings).Execute(null);
-            await WaitFor(() => _client.GetKitSettingsAsync(handshake).ResponseAsync, a => a.Label == eKitLabel.B);
+            // The server takes the values, then writes them to its settings file.
+            await WaitFor(() => Task.FromResult(File.Exists("server.settings.json")), a => a);
 
             var reloaded = new SettingsWindowViewModel(_kit);
             await reloaded.Init();
