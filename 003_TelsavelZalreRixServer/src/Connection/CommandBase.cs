@@ -36,7 +36,7 @@ namespace Telsavel.ZalreRixServer.Connection
             buffer[numBytes + 1] = 10;
             // Bit count returned: for offset 0 and a 5-byte command, 5*8 + 0 + 16 = 56 bits, the
             // text plus CR LF.
-            return (uint)(bytes.Length * 8 + offsetBits*8 + 16);
+            return (uint)(bytes.Length * 8 + offsetBits + 16);
         }
 
         /// <inheritdoc cref="M:ISerializable.Deserialize"/>

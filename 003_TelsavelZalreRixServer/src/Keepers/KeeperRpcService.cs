@@ -69,13 +69,13 @@ namespace Telsavel.ZalreRixServer.Keepers
         public override Task<KeeperIntentResponse> KeeperIntent(KeeperIntentRequest request, ServerCallContext context)
         {
             return Task.FromResult(new KeeperIntentResponse
-                {Result = _keeper.Intent(request.Act)});
+                {Result = request.Secret == ZalreRixConfig.PairingSecret && _keeper.Intent(request.Act)});
         }
 
         public override Task<KeeperActionResponse> KeeperAction(KeeperActionRequest request, ServerCallContext context)
         {
             return Task.FromResult(new KeeperActionResponse
-                {Result = _keeper.Action(request.Act, request.Arg)});
+                {Result = request.Secret == ZalreRixConfig.PairingSecret && _keeper.Action(request.Act, request.Arg)});
         }
 
         // gRPC calls from client-side
@@ -88,14 +88,14 @@ namespace Telsavel.ZalreRixServer.Keepers
         public KeeperActionResponse KeeperAction(eInternalComplexAction action, int arg, int deadline)
         {
             return _client?.KeeperAction(new KeeperActionRequest()
-                    {Act = action, Arg = arg},
+                    {Secret = ZalreRixConfig.PairingSecret, Act = action, Arg = arg},
                 new CallOptions().WithDeadline(DateTime.UtcNow.AddMilliseconds(deadline)));
         }
 
         public KeeperIntentResponse KeeperIntent(eKeeperAction action, int deadline)
         {
             return _client?.KeeperIntent(new KeeperIntentRequest()
-                    {Act = action},
+                    {Secret = ZalreRixConfig.PairingSecret, Act = action},
                 new CallOptions().WithDeadline(DateTime.UtcNow.AddMilliseconds(deadline)));
         }
     }

@@ -144,7 +144,14 @@ namespace Telsavel.ZalreRixServer.Kits
             _logger.Info("Второй этап переключения комплектов.");
             if (Equals(State, State.Active))
             {
-                EnablePiConnection();
+                try
+                {
+                    EnablePiConnection();
+                }
+                catch (Exception e)
+                {
+                    _logger.Error(e, "Ошибка подключения к {0}:{1}", ZalreRixConfig.PiIP, ZalreRixConfig.PiPort);
+                }
             }
             completer.Invoke();
         }

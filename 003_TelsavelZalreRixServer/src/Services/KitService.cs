@@ -487,8 +487,9 @@ namespace Telsavel.ZalreRixServer.Services
             // cycles. Only the database write is skipped.
             if (!Equals(CurrentKit.State, State.Off))
                 _mongo.AddPsRangePos(_currentSolution);
-            // Every handled position moves the receiver on to the next satellite system. The call
-            // blocks the receiver message handler while it runs.
+            // Every handled position moves the receiver on to the next satellite system. Only the
+            // start of the switch is waited for: the receiver's replies to its commands come
+            // through this same handler.
             Task.Factory.StartNew(ChangeConstellation).Wait();
         }
 

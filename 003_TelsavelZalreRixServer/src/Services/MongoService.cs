@@ -205,13 +205,12 @@ namespace Telsavel.ZalreRixServer.Services
                 }
 
                 // Work is set only after every check and creation above has finished without
-                // throwing. An exception skips this line and leaves Status as it was.
+                // throwing. An exception skips this line and sets Alarm below.
                 Status = eServiceStatus.Work;
             }
             catch (Exception ex)
             {
-                // An error here is only logged. Status is not moved to Alarm, so subscribers see
-                // no change from NotInit.
+                Status = eServiceStatus.Alarm;
                 _logger.Error($"Mongo Init error: {ex.Message}");
             }
         }
@@ -275,9 +274,8 @@ namespace Telsavel.ZalreRixServer.Services
                         SolutionAgeSec = solution.SolutionAgeSec,
                         Rating = solution.Rating.ToString()
                     };
-                    // The insert is started without being awaited. This try block therefore only
-                    // covers building the document, not the database write itself.
-                    _psrPositions.InsertOneAsync(psrPosition);
+                    // The insert is waited for, so a failed write reaches the catch below.
+                    _psrPositions.InsertOneAsync(psrPosition).Wait();
                 }
                 catch
                 {
@@ -461,7 +459,7 @@ namespace Telsavel.ZalreRixServer.Services
                         age = packet.age,
                         Flags = packet.Flags
                     };
-                    _gloEphemeris.InsertOneAsync(ephemeris);
+                    _gloEphemeris.InsertOneAsync(ephemeris).Wait();
                 }
                 catch
                 {
@@ -521,7 +519,7 @@ namespace Telsavel.ZalreRixServer.Services
                         tgd2 = packet.tgd2
                     };
 
-                    _gpsEphemeris.InsertOneAsync(ephemeris);
+                    _gpsEphemeris.InsertOneAsync(ephemeris).Wait();
                 }
                 catch
                 {
@@ -547,9 +545,6 @@ namespace Telsavel.ZalreRixServer.Services
                 try
                 {
                     _logger.Trace("ZalreRix Mongo add range information");
-                    // If packet.Satelittes is empty, an empty list reaches InsertManyAsync, and
-                    // because that call is not awaited any resulting failure is not seen by this
-                    // catch.
                     var sats = new List<MongoSatelliteDetail>();
                     foreach (var sat in packet.Satelittes)
                     {
@@ -571,8 +566,9 @@ namespace Telsavel.ZalreRixServer.Services
                             TrackingStatus = sat.TrackingStatus
                         });
                     }
-                    // This insert is not awaited, so the catch only covers building the list.
-                    _satelliteDetails.InsertManyAsync(sats);
+                    // The insert is waited for, so a failed write reaches the catch below. A packet
+                    // with no satellites has nothing to store.
+                    if (sats.Count > 0) _satelliteDetails.InsertManyAsync(sats).Wait();
                 }
                 catch
                 {
@@ -1090,9 +1086,10 @@ namespace Telsavel.ZalreRixServer.Services
         /// </summary>
         public void Dispose()
         {
-            // Disposing the source does not cancel it first. Pool tasks that have already started
-            // keep running, and they may still call Status on a subject that is disposed on the
-            // next line.
+            // Cancelling first keeps queued inserts from starting. Pool tasks that have already
+            // started keep running, and they may still call Status on a subject that is disposed
+            // below.
+            _cancel?.Cancel();
             _cancel?.Dispose();
             _onStatusChange?.Dispose();
         }

@@ -75,7 +75,7 @@ namespace Telsavel.ZalreRixServer.Services
             {
                 try
                     {
-                        var _control = new ComNavControl(_connection.DataStream);
+                        using var _control = new ComNavControl(_connection.DataStream);
                         _logger.Info("Receiver Try Init");
                         var flag = await _control.UnLogAll();
                         if (flag) flag = await _control.UnLogAll();

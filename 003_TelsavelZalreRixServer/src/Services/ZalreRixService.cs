@@ -26,8 +26,7 @@ public class ZalreRixService
 
     public void Start()
     {
-        // Exceptions are logged and swallowed, so the caller sees Start and Stop return normally
-        // even when the server fails.
+        // A failed start is logged and thrown on to the caller; a failed stop is only logged.
         try
         {
             _logger.Info($"Старт ZalreRixService: Комплект {ZalreRixConfig.Label}");
@@ -36,6 +35,7 @@ public class ZalreRixService
         catch (Exception e)
         {
             _logger.Error(e, "Ошибка при запуске ZalreRixService: {0}", e.Message);
+            throw;
         }
     }
 

@@ -1,3 +1,4 @@
+using Grpc.Core;
 using Telsavel.ZalreRix.Interface;
 using Xunit;
 
@@ -112,7 +113,10 @@ public class ClientRpcTests : IClassFixture<ServerFixture>
 
         Assert.Equal(new KitDetails(), await _client.GetKitDetailsAsync(wrong));
         Assert.Equal(new KitSettings(), await _client.GetKitSettingsAsync(wrong));
-        Assert.False((await _client.TurnOnActiveAsync(new TurnOnRequest { Secret = "wrong" })).Result);
+        foreach (var turn in new Func<TurnOnRequest, AsyncUnaryCall<ResultResponse>>[] { a => _client.TurnOnActiveAsync(a), a => _client.TurnOnReservAsync(a), a => _client.TurnOffAsync(a) })
+            Assert.Equal(new ResultResponse(), await turn(new TurnOnRequest { Secret = "wrong" }));
+        Assert.Equal(new HandshakeRequest(), await _client.SetKitSettingsAsync(new KitSettings { Secret = "wrong", Label = eKitLabel.B }));
+        Assert.Equal(eKitLabel.A, (await _client.GetKitSettingsAsync(Handshake)).Label);
         Assert.Equal(0, (await _client.GetKitRatingsCountAsync(new ItemsCount { Secret = "wrong" })).Count);
     }
 }

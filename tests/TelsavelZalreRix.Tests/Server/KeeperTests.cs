@@ -100,14 +100,26 @@ public class KeeperTests
         await WaitFor(() => kit.Role == eRole.Slave);
         await Task.Delay(300);
 
-        await rpc.KeeperAction(new KeeperActionRequest { Act = eInternalComplexAction.StartKsp, Arg = (int)eState.Active }, null);
+        var secret = ZalreRixConfig.PairingSecret;
+        Assert.False((await rpc.KeeperAction(new KeeperActionRequest { Act = eInternalComplexAction.StartKsp, Arg = (int)eState.Active }, null)).Result);
+        Assert.True((await rpc.KeeperAction(new KeeperActionRequest { Secret = secret, Act = eInternalComplexAction.StartKsp, Arg = (int)eState.Active }, null)).Result);
         await WaitFor(() => kit.Status == eStatus.Ksp);
         Assert.Equal(eState.Active, kit.State.Value);
-        await rpc.KeeperAction(new KeeperActionRequest { Act = eInternalComplexAction.EndKsp }, null);
-        await WaitFor(() => kit.Status == eStatus.Work);
+        // The display can't be reached: the switch still ends.
+        TestStandIns.Display.Stop();
+        try
+        {
+            await rpc.KeeperAction(new KeeperActionRequest { Secret = secret, Act = eInternalComplexAction.EndKsp }, null);
+            await WaitFor(() => kit.Status == eStatus.Work);
+            Assert.False(kit.Failed);
+        }
+        finally
+        {
+            TestStandIns.Display.Start();
+        }
 
         // An intent from the master is refused by the slave, not sent back to the master.
-        Assert.False((await rpc.KeeperIntent(new KeeperIntentRequest { Act = eKeeperAction.TurnOnB }, null)).Result);
+        Assert.False((await rpc.KeeperIntent(new KeeperIntentRequest { Secret = secret, Act = eKeeperAction.TurnOnB }, null)).Result);
         Assert.Equal(0, peer.Intents);
         kit.SetState(State.Off);
     }

@@ -131,4 +131,11 @@ public class ComNavParserTests
         Assert.Equal(25510e3 * Math.Cos(8 * Math.PI / 12), glo.posX);
         Assert.Equal(1u, glo.Flags);
     }
+
+    [Fact]
+    public void SatelliteCodeTakesTheNumberFromTheSatelliteIndex()
+    {
+        Assert.Equal("G3", ComNavHelper.Sat2Code(3));
+        Assert.Equal("R2", ComNavHelper.Sat2Code(ComNavHelper.NSATGPS + 2));
+    }
 }

@@ -14,8 +14,8 @@ public static class TestStandIns
     public static readonly ReceiverOptions ReceiverOptions = new() { Latitude = 50.4501, Longitude = 30.5234, Gps = new[] { 5, 13 }, Glonass = new[] { 8 }, EphemerisPeriod = 1 };
     public static readonly ReceiverStandIn Receiver = new(ReceiverOptions);
     public static readonly MongoStandIn Mongo = new();
-    /// <summary>The display: a listening socket is all the kit needs to connect.</summary>
-    public static readonly TcpListener Display = new(IPAddress.Loopback, 0);
+    /// <summary>The display: a listening socket is all the kit needs to connect. Its port stays when it is stopped and started again.</summary>
+    public static readonly TcpListener Display = new(IPAddress.Loopback, FreePort());
 
     static TestStandIns()
     {

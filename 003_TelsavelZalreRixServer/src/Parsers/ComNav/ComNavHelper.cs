@@ -485,13 +485,12 @@ namespace Telsavel.ZalreRixServer.Parsers.ComNav
 
 
     /// <summary>
-    /// The system comes from sat, while the number is formed from prn. SBS numbers subtract 100, so
-    /// PRN 120 gives "S20". LEO and unknown systems return an empty string.
+    /// The system and the number both come from sat. SBS numbers subtract 100, so PRN 120 gives
+    /// "S20". LEO and unknown systems return an empty string.
     /// </summary>
     public static string Sat2Code(int sat, int prn = 0)
     {
-      var satprn = prn;
-      var sys = GetSatelliteSystem(sat, ref satprn);
+      var sys = GetSatelliteSystem(sat, ref prn);
 
       switch (sys)
 
@@ -572,14 +571,13 @@ namespace Telsavel.ZalreRixServer.Parsers.ComNav
         sat = 0;
       }
 
-      // prn is written only when the caller passes in a nonzero value.
-      if (prn != 0) prn = sat;
+      prn = sat;
       return sys;
     }
 
     /// <summary>
     /// Extends a truncated week number to the full week nearest the given UTC time. Example: week
-    /// 200 with current week 2250 gives (2250 − 200 + 1) / 1024 = 2, so the result is 200 + 2048 =
+    /// 200 with current week 2250 gives (2250 − 200 + 512) / 1024 = 2, so the result is 200 + 2048 =
     /// 2248.
     /// </summary>
     public static int adjgpsweek(DateTime utc, int week)
@@ -593,7 +591,7 @@ namespace Telsavel.ZalreRixServer.Parsers.ComNav
 
       // The current week is floored at 1560, so an earlier clock still resolves against week 1560.
       if (w < 1560) w = 1560;
-      return week + (w - week + 1) / 1024 * 1024;
+      return week + (w - week + 512) / 1024 * 1024;
     }
 
     public static DateTime Utc2Gps(DateTime t)

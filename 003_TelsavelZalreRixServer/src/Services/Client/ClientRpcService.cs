@@ -18,9 +18,10 @@ namespace Telsavel.ZalreRixServer.Services.Client
 
         public override async Task<ResultResponse> TurnOnActive(TurnOnRequest request, ServerCallContext context)
         {
-            ResultResponse res = new() { Secret = ZalreRixConfig.PairingSecret, Result = false };
+            ResultResponse res = new() { Result = false };
             if (request.Secret == ZalreRixConfig.PairingSecret)
             {
+                res.Secret = ZalreRixConfig.PairingSecret;
                 try
                 {
                     res.Result = await _kitService.SetKitActiveState();
@@ -35,9 +36,10 @@ namespace Telsavel.ZalreRixServer.Services.Client
 
         public override async Task<ResultResponse> TurnOnReserv(TurnOnRequest request, ServerCallContext context)
         {
-            ResultResponse res = new() { Secret = ZalreRixConfig.PairingSecret, Result = false };
+            ResultResponse res = new() { Result = false };
             if (request.Secret == ZalreRixConfig.PairingSecret)
             {
+                res.Secret = ZalreRixConfig.PairingSecret;
                 try
                 {
                     res.Result = await _kitService.SetKitReservState();
@@ -52,9 +54,10 @@ namespace Telsavel.ZalreRixServer.Services.Client
 
         public override async Task<ResultResponse> TurnOff(TurnOnRequest request, ServerCallContext context)
         {
-            ResultResponse res = new() { Secret = ZalreRixConfig.PairingSecret, Result = false };
+            ResultResponse res = new() { Result = false };
             if (request.Secret == ZalreRixConfig.PairingSecret)
             {
+                res.Secret = ZalreRixConfig.PairingSecret;
                 try
                 {
                     res.Result = await _kitService.KitTurnOff();
@@ -88,7 +91,7 @@ namespace Telsavel.ZalreRixServer.Services.Client
                 }
                 catch
                 {
-                    return Task.FromResult(res);
+                    return Task.FromResult(new KitDetails());
                 }
             }
             return Task.FromResult(res);
@@ -118,6 +121,10 @@ namespace Telsavel.ZalreRixServer.Services.Client
         public override Task<HandshakeRequest> SetKitSettings(KitSettings request, ServerCallContext context)
         {
             HandshakeRequest res = new HandshakeRequest();
+            if (request.Secret != ZalreRixConfig.PairingSecret)
+            {
+                return Task.FromResult(res);
+            }
             try
             {
                 ZalreRixConfig.PairingSecret = request.Secret;
