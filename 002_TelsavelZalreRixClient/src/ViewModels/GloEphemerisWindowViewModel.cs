@@ -35,7 +35,7 @@ namespace Telsavel.ZalreRixClient.ViewModels
         private bool _isAuthenticated;
 
         private ICommand _close;
-        private ICommand _uploadCommand;
+        private ReactiveCommand<Unit, Unit> _uploadCommand;
         private ReactiveCommand<IList, Unit> _saveCommand;
         private ReactiveCommand<IList, Unit> _deleteSavedCommand;
 
@@ -73,9 +73,13 @@ namespace Telsavel.ZalreRixClient.ViewModels
 
 
 
-            _uploadCommand = ReactiveCommand.Create(DoUpload, this.WhenAnyValue(@_ => @_.IsAuthenticated), RxApp.MainThreadScheduler);
-            _saveCommand = ReactiveCommand.Create<IList>(DoSaveGloEphems, this.WhenAnyValue(@_ => @_.IsAuthenticated), RxApp.MainThreadScheduler);
-            _deleteSavedCommand = ReactiveCommand.Create<IList>(DoDeleteSavedGloEphems, this.WhenAnyValue(@_ => @_.IsAuthenticated), RxApp.MainThreadScheduler);
+            _uploadCommand = ReactiveCommand.CreateFromTask(DoUpload, this.WhenAnyValue(@_ => @_.IsAuthenticated), RxApp.MainThreadScheduler);
+            _saveCommand = ReactiveCommand.CreateFromTask<IList>(DoSaveGloEphems, this.WhenAnyValue(@_ => @_.IsAuthenticated), RxApp.MainThreadScheduler);
+            _deleteSavedCommand = ReactiveCommand.CreateFromTask<IList>(DoDeleteSavedGloEphems, this.WhenAnyValue(@_ => @_.IsAuthenticated), RxApp.MainThreadScheduler);
+            // A failed backup, archive or delete is shown as a failed load is: LoadStatus holds the
+            // exception message in place of the lists.
+            Observable.Merge(_uploadCommand.ThrownExceptions, _saveCommand.ThrownExceptions, _deleteSavedCommand.ThrownExceptions)
+                .Subscribe(ex => { IsLoading = true; LoadStatus = ex.Message; });
         }
 
         public ReactiveCommand<IList, Unit> SaveGloEphems
@@ -151,11 +155,10 @@ namespace Telsavel.ZalreRixClient.ViewModels
                 LoadStatus = ex.Message;
             }
         }
-        private void DoSaveGloEphems(IList param)
+        private Task DoSaveGloEphems(IList param)
         {
-            // Fire-and-forget so the command returns at once; exceptions from the task are not
-            // observed.
-            _ = DoSaveGloEphemsAsync(param);
+            // The command runs until the task ends; its exceptions reach ThrownExceptions.
+            return DoSaveGloEphemsAsync(param);
         }
         private async Task DoSaveGloEphemsAsync(IList param)
         {
@@ -164,9 +167,9 @@ namespace Telsavel.ZalreRixClient.ViewModels
             // lists and their page numbers to the first page.
             await Update();
         }
-        private void DoDeleteSavedGloEphems(IList param)
+        private Task DoDeleteSavedGloEphems(IList param)
         {
-            _ = DoDeleteSavedGloEphemsAsync(param);
+            return DoDeleteSavedGloEphemsAsync(param);
         }
         private async Task DoDeleteSavedGloEphemsAsync(IList param)
         {

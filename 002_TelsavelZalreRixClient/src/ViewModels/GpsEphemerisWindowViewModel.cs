@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Reactive;
+using System.Reactive.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using DynamicData;
@@ -59,14 +60,19 @@ internal class GpsEphemerisWindowViewModel : ChildWindowViewModel
 
         // All three commands share the same can-execute stream, so upload, archive and delete
         // become available and unavailable together.
-        _uploadCommand = ReactiveCommand.Create(DoUpload,
-                                                this.WhenAnyValue(@_ => @_.IsAuthenticated));
+        _uploadCommand = ReactiveCommand.CreateFromTask(DoUpload,
+                                                        this.WhenAnyValue(@_ => @_.IsAuthenticated));
 
-        _saveCommand = ReactiveCommand.Create<IList>(DoSaveGpsEphems,
-                                                     this.WhenAnyValue(@_ => @_.IsAuthenticated));
+        _saveCommand = ReactiveCommand.CreateFromTask<IList>(DoSaveGpsEphems,
+                                                             this.WhenAnyValue(@_ => @_.IsAuthenticated));
 
-        _deleteSavedCommand = ReactiveCommand.Create<IList>(DoDeleteSavedGpsEphems,
-                                                            this.WhenAnyValue(@_ => @_.IsAuthenticated));
+        _deleteSavedCommand = ReactiveCommand.CreateFromTask<IList>(DoDeleteSavedGpsEphems,
+                                                                    this.WhenAnyValue(@_ => @_.IsAuthenticated));
+
+        // A failed upload, archive or delete is shown as a failed load is: LoadStatus holds the
+        // exception message in place of the lists.
+        Observable.Merge(_uploadCommand.ThrownExceptions, _saveCommand.ThrownExceptions, _deleteSavedCommand.ThrownExceptions)
+                  .Subscribe(ex => { IsLoading = true; LoadStatus = ex.Message; });
     }
 
     public ReactiveCommand<IList, Unit> SaveGpsEphems
@@ -84,9 +90,9 @@ internal class GpsEphemerisWindowViewModel : ChildWindowViewModel
     public ObservableCollection<GpsEphem> SavedGpsEphems {get; private set;} = new();
 
 
-    private void DoSaveGpsEphems(IList param)
+    private Task DoSaveGpsEphems(IList param)
     {
-        DoSaveGpsEphemsAsync(param);
+        return DoSaveGpsEphemsAsync(param);
     }
 
     /// <summary>
@@ -99,9 +105,9 @@ internal class GpsEphemerisWindowViewModel : ChildWindowViewModel
         await Update();
     }
 
-    private void DoDeleteSavedGpsEphems(IList param)
+    private Task DoDeleteSavedGpsEphems(IList param)
     {
-        DoDeleteSavedGpsEphemsAsync(param);
+        return DoDeleteSavedGpsEphemsAsync(param);
     }
 
     /// <summary>
@@ -215,7 +221,7 @@ internal class GpsEphemerisWindowViewModel : ChildWindowViewModel
 
     #region Выгрузка файла
 
-    private ICommand _uploadCommand;
+    private ReactiveCommand<Unit, Unit> _uploadCommand;
 
     public ICommand Upload
     {

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Reactive;
+using System.Reactive.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Avalonia;
@@ -46,17 +47,22 @@ internal class SatellitesWindowViewModel : ChildWindowViewModel
 
         // Upload, archive and delete are enabled only while IsAuthenticated is true. Because the
         // flag starts false, they stay disabled until sign-in is reported.
-        _uploadCommand = ReactiveCommand.Create(DoUpload
+        _uploadCommand = ReactiveCommand.CreateFromTask(DoUpload
             , this.WhenAnyValue(@_ => @_.IsAuthenticated)
         );
 
-        _saveCommand = ReactiveCommand.Create<IList>(DoSaveSatelliteDetails
+        _saveCommand = ReactiveCommand.CreateFromTask<IList>(DoSaveSatelliteDetails
             , this.WhenAnyValue(@_ => @_.IsAuthenticated)
         );
 
-        _deleteSavedCommand = ReactiveCommand.Create<IList>(DoDeleteSavedSatelliteDetails
+        _deleteSavedCommand = ReactiveCommand.CreateFromTask<IList>(DoDeleteSavedSatelliteDetails
             , this.WhenAnyValue(@_ => @_.IsAuthenticated)
         );
+
+        // A failed upload, archive or delete is shown as a failed load is: LoadStatus holds the
+        // exception message in place of the lists.
+        Observable.Merge(_uploadCommand.ThrownExceptions, _saveCommand.ThrownExceptions, _deleteSavedCommand.ThrownExceptions)
+            .Subscribe(ex => { IsLoading = true; LoadStatus = ex.Message; });
     }
 
     private ICommand? _close;
@@ -68,7 +74,7 @@ internal class SatellitesWindowViewModel : ChildWindowViewModel
     private ReactiveCommand<IList, Unit> _deleteSavedCommand;
     public ReactiveCommand<IList, Unit> DeleteSavedSatelliteDetails => _deleteSavedCommand;
 
-    private ICommand _uploadCommand;
+    private ReactiveCommand<Unit, Unit> _uploadCommand;
     public ICommand Upload => _uploadCommand;
 
     private App? _currentApp;
@@ -124,11 +130,10 @@ internal class SatellitesWindowViewModel : ChildWindowViewModel
         }
     }
 
-    private void DoSaveSatelliteDetails(IList param)
+    private Task DoSaveSatelliteDetails(IList param)
     {
-        // Starts the async work without awaiting it, so the command finishes before the archive
-        // and refresh do.
-        DoSaveSatelliteDetailsAsync(param);
+        // Returns the async work, so the command finishes when the archive and refresh do.
+        return DoSaveSatelliteDetailsAsync(param);
     }
 
     private async Task DoSaveSatelliteDetailsAsync(IList param)
@@ -144,9 +149,9 @@ internal class SatellitesWindowViewModel : ChildWindowViewModel
         await Update();
     }
 
-    private void DoDeleteSavedSatelliteDetails(IList param)
+    private Task DoDeleteSavedSatelliteDetails(IList param)
     {
-        DoDeleteSavedSatelliteDetailsAsync(param);
+        return DoDeleteSavedSatelliteDetailsAsync(param);
     }
 
     private async Task DoDeleteSavedSatelliteDetailsAsync(IList param)

@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Reactive.Concurrency;
+using System.Reactive.Linq;
 using System.Threading.Tasks;
 using Telsavel.ZalreRixClient.Service;
 
@@ -48,7 +49,7 @@ namespace Telsavel.ZalreRixClient.ViewModels
 		private DateTimeOffset _startDate = new DateTimeOffset(DateTime.Today.AddDays(-1));
 		private DateTimeOffset _endDate = new DateTimeOffset(DateTime.Today);
 
-		private ICommand _uploadCommand;
+		private ReactiveCommand<System.Reactive.Unit, System.Reactive.Unit> _uploadCommand;
 		private ReactiveCommand<IList, System.Reactive.Unit> _saveCommand;
 		private ReactiveCommand<IList, System.Reactive.Unit> _deleteSavedCommand;
 
@@ -95,14 +96,19 @@ namespace Telsavel.ZalreRixClient.ViewModels
 			
 			// Each command's CanExecute follows IsAuthenticated, so signing out disables it at
 			// once.
-			_uploadCommand = ReactiveCommand.Create(DoUpload, this.WhenAnyValue(
+			_uploadCommand = ReactiveCommand.CreateFromTask(DoUpload, this.WhenAnyValue(
 				@_ => @_.IsAuthenticated));
 
-			_saveCommand = ReactiveCommand.Create<IList>(DoSaveSolutions, this.WhenAnyValue(
+			_saveCommand = ReactiveCommand.CreateFromTask<IList>(DoSaveSolutions, this.WhenAnyValue(
 				@_=>@_.IsAuthenticated));
 			
-			_deleteSavedCommand = ReactiveCommand.Create<IList>(DoDeleteSavedSolutions, this.WhenAnyValue(
+			_deleteSavedCommand = ReactiveCommand.CreateFromTask<IList>(DoDeleteSavedSolutions, this.WhenAnyValue(
 				@_=>@_.IsAuthenticated));
+
+			// A failed backup, archive or delete is shown as a failed load is: LoadStatus holds
+			// the exception message in place of the lists.
+			Observable.Merge(_uploadCommand.ThrownExceptions, _saveCommand.ThrownExceptions, _deleteSavedCommand.ThrownExceptions)
+				.Subscribe(e => { IsLoading = true; LoadStatus = e.Message; });
 		}
 
         /// <summary>
@@ -145,12 +151,12 @@ namespace Telsavel.ZalreRixClient.ViewModels
         }
 
         /// <summary>
-        /// Returns as soon as the call starts, without waiting for the server. The lists reload
-        /// after the server call completes.
+        /// Returns the call's task, so the command ends when the server call and the reload after
+        /// it do.
         /// </summary>
-        private void DoSaveSolutions(IList param)
+        private Task DoSaveSolutions(IList param)
         {
-	        _ = DoSaveSolutionsAsync(param);
+	        return DoSaveSolutionsAsync(param);
         }
 
         private async Task DoSaveSolutionsAsync(IList param)
@@ -161,9 +167,9 @@ namespace Telsavel.ZalreRixClient.ViewModels
 	        await Update();
         }
 
-        private void DoDeleteSavedSolutions(IList param)
+        private Task DoDeleteSavedSolutions(IList param)
         {
-	        _ = DoDeleteSavedSolutionsAsync(param);
+	        return DoDeleteSavedSolutionsAsync(param);
         }
 
         private async Task DoDeleteSavedSolutionsAsync(IList param)

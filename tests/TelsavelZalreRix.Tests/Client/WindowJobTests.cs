@@ -22,6 +22,8 @@ public class WindowJobTests : IClassFixture<ServerFixture>
     // The kit of one panel, on the test's server; Settings.Default.Servers stays as the other client tests set it.
     private static readonly string _address = $"http://127.0.0.1:{ZalreRixConfig.ClientPort}";
     private readonly Kit _kit = new(_address);
+    // Nothing listens here, so each call fails at once as Unavailable.
+    private const string _deadAddress = "http://127.0.0.1:1";
 
     public WindowJobTests(ServerFixture server)
     {
@@ -99,6 +101,21 @@ public class WindowJobTests : IClassFixture<ServerFixture>
         {
             command.Execute(null);
             Assert.Equal(state, (await WaitFor(() => _client.GetKitDetailsAsync(handshake).ResponseAsync, a => a.State == state)).State);
+        }
+    }
+
+    /// <summary>An archive or backup the server fails shows its error where a failed load does.</summary>
+    [AvaloniaFact]
+    public async Task SolutionsArchiveOrBackupFailureIsShown()
+    {
+        var vm = new SolutionsWindowViewModel(new Kit(_deadAddress));
+
+        foreach (var (command, parameter) in new (ICommand, object?)[] { (vm.SaveSolutions, new List<Solution> { new() }), (vm.Upload, null) })
+        {
+            vm.IsLoading = false;
+            command.Execute(parameter);
+            Assert.True(await WaitFor(() => Task.FromResult(vm.IsLoading), a => a));
+            Assert.Contains("Unavailable", vm.LoadStatus);
         }
     }
 
