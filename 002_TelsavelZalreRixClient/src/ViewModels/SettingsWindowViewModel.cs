@@ -30,7 +30,7 @@ internal class SettingsWindowViewModel : ChildWindowViewModel
 
         _currentApp?.OnAuthorizationChanged.Subscribe(@as => IsAuthenticated = @as);
 
-        _saveCommand = ReactiveCommand.Create(DoSaveSettings
+        _saveCommand = ReactiveCommand.CreateFromTask(DoSaveSettings
             , this.WhenAnyValue(@_ => @_.IsAuthenticated)
         );
     }
@@ -61,11 +61,10 @@ internal class SettingsWindowViewModel : ChildWindowViewModel
     private ReactiveCommand<Unit, Unit> _saveCommand;
     public ReactiveCommand<Unit, Unit> SaveSettings => _saveCommand;
 
-    private void DoSaveSettings()
+    private Task DoSaveSettings()
     {
-        // Starts the async save without awaiting it, so the command finishes before the kit is
-        // written.
-        DoSaveSettingsAsync();
+        // Returns the async save, so the command finishes only when the save does.
+        return DoSaveSettingsAsync();
     }
 
     private async Task DoSaveSettingsAsync()
@@ -80,7 +79,14 @@ internal class SettingsWindowViewModel : ChildWindowViewModel
         _settings.Longitude = _longitudeDeg + _longitudeMin / 60.0 + _longitudeSec / 3600;
         _settings.Premission = _premission;
 
-        await _kit.SetSettingsAsync(_settings);
+        if (!await _kit.SetSettingsAsync(_settings))
+        {
+            // A write the kit failed or refused is shown as a failed load is; the fields keep the
+            // values entered.
+            IsLoading = true;
+            LoadStatus = "Ошибка при записи настроек";
+            return;
+        }
 
         // Reads the settings back so the fields show what the kit stored.
         await Update();

@@ -207,4 +207,28 @@ public class WindowJobTests : IClassFixture<ServerFixture>
             File.Delete("server.settings.json");
         }
     }
+
+    /// <summary>A folder in place of the server's settings file makes the kit fail the write.</summary>
+    [AvaloniaFact]
+    public async Task SettingsTheKitFailsToWriteShowAnError()
+    {
+        var old = await _client.GetKitSettingsAsync(new HandshakeRequest { Secret = _server.Secret });
+        Directory.CreateDirectory("server.settings.json");
+        try
+        {
+            var vm = new SettingsWindowViewModel(_kit);
+            await vm.Init();
+            vm.Premission = old.Premission + 1;
+            ((ICommand)vm.SaveSettings).Execute(null);
+
+            Assert.True(await WaitFor(() => Task.FromResult(vm.IsLoading), a => a));
+            Assert.Equal("Ошибка при записи настроек", vm.LoadStatus);
+        }
+        finally
+        {
+            Directory.Delete("server.settings.json");
+            await _client.SetKitSettingsAsync(old);
+            File.Delete("server.settings.json");
+        }
+    }
 }
