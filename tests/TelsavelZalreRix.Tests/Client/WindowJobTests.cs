@@ -1,7 +1,9 @@
+using System.Reactive.Linq;
 using System.Windows.Input;
 using Avalonia;
 using Avalonia.Headless.XUnit;
 using Grpc.Core;
+using ReactiveUI;
 using Telsavel.ZalreRix.Interface;
 using Telsavel.ZalreRixClient;
 using Telsavel.ZalreRixClient.Converters;
@@ -102,6 +104,16 @@ public class WindowJobTests : IClassFixture<ServerFixture>
             command.Execute(null);
             Assert.Equal(state, (await WaitFor(() => _client.GetKitDetailsAsync(handshake).ResponseAsync, a => a.State == state)).State);
         }
+    }
+
+    [AvaloniaFact]
+    public async Task KitPanelSwitchEndsWithItsOutcomeShown()
+    {
+        using var panel = new KitViewModel(_deadAddress, (App)Application.Current!, new CancellationTokenSource());
+
+        panel.TurnOff.Execute(null);
+        await ((IReactiveCommand)panel.TurnOff).IsExecuting.FirstAsync(a => !a);
+        Assert.EndsWith("Ошибка при выключении комплекта", panel.Message);
     }
 
     /// <summary>An archive or backup the server fails shows its error where a failed load does.</summary>

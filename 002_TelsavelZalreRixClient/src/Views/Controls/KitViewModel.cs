@@ -71,11 +71,11 @@ namespace Telsavel.ZalreRixClient.Views.Controls
 
             // Each switch command can run only while IsAuthenticated is true; the flag follows the
             // app's authorization stream.
-            _turnOnActiveCommand = ReactiveCommand.Create(DoActive, this.WhenAnyValue(@_ => @_.IsAuthenticated));
+            _turnOnActiveCommand = ReactiveCommand.CreateFromTask(DoActive, this.WhenAnyValue(@_ => @_.IsAuthenticated));
 
-            _turnOffCommand = ReactiveCommand.Create(DoOff, this.WhenAnyValue(@_ => @_.IsAuthenticated));
+            _turnOffCommand = ReactiveCommand.CreateFromTask(DoOff, this.WhenAnyValue(@_ => @_.IsAuthenticated));
 
-            _turnOnReservCommand = ReactiveCommand.Create(DoReserv, this.WhenAnyValue(@_ => @_.IsAuthenticated));
+            _turnOnReservCommand = ReactiveCommand.CreateFromTask(DoReserv, this.WhenAnyValue(@_ => @_.IsAuthenticated));
 
             #endregion
 
