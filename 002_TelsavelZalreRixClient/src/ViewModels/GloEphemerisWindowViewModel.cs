@@ -178,12 +178,16 @@ namespace Telsavel.ZalreRixClient.ViewModels
         }
 
         /// <summary>
-        /// The selected date range is passed as is with no order check, and the result is
-        /// discarded.
+        /// The selected date range is passed as is with no order check. A false result, a backup
+        /// the server failed, is shown as a failed load is.
         /// </summary>
         private async Task DoUpload()
         {
-            await _kit.BackUpGloEphemsAsync(_startDate, _endDate);
+            if (!await _kit.BackUpGloEphemsAsync(_startDate, _endDate))
+            {
+                IsLoading = true;
+                LoadStatus = "Ошибка при выгрузке данных";
+            }
         }
 
         public async Task Next()

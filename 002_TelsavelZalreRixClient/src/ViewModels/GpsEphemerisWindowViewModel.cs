@@ -230,7 +230,12 @@ internal class GpsEphemerisWindowViewModel : ChildWindowViewModel
 
     private async Task DoUpload()
     {
-        await _kit.BackUpGpsEphemsAsync(_startDate, _endDate);
+        // A false result, a backup the server failed, is shown as a failed load is.
+        if (!await _kit.BackUpGpsEphemsAsync(_startDate, _endDate))
+        {
+            IsLoading = true;
+            LoadStatus = "Ошибка при выгрузке данных";
+        }
     }
 
     #endregion

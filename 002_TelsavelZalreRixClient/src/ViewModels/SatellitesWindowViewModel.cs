@@ -166,8 +166,13 @@ internal class SatellitesWindowViewModel : ChildWindowViewModel
     private async Task DoUpload()
     {
         // Uses the dates held when the command runs. By default that range is local midnight
-        // yesterday to local midnight today.
-        await _kit.BackUpSatelliteDetailsAsync(_startDate, _endDate);
+        // yesterday to local midnight today. A false result, a backup the server failed, is shown
+        // as a failed load is.
+        if (!await _kit.BackUpSatelliteDetailsAsync(_startDate, _endDate))
+        {
+            IsLoading = true;
+            LoadStatus = "Ошибка при выгрузке данных";
+        }
     }
 
     public async Task Next()

@@ -181,8 +181,12 @@ namespace Telsavel.ZalreRixClient.ViewModels
         private async Task DoUpload()
         {
 	        // Sends the StartDate/EndDate range as bound. Nothing here checks that the start comes
-	        // before the end.
-	        await _kit.BackUpSolutionsAsync(_startDate, _endDate);
+	        // before the end. A false result, a backup the server failed, is shown as a failed load is.
+	        if (!await _kit.BackUpSolutionsAsync(_startDate, _endDate))
+	        {
+		        IsLoading = true;
+		        LoadStatus = "Ошибка при выгрузке данных";
+	        }
         }
 
         public async Task Next()
