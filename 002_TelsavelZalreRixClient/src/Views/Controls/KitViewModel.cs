@@ -32,6 +32,7 @@ namespace Telsavel.ZalreRixClient.Views.Controls
         #region app props
 
         private bool _isAuthenticated;
+        private IDisposable? _authorizationSubscription;
 
         #endregion
 
@@ -59,9 +60,9 @@ namespace Telsavel.ZalreRixClient.Views.Controls
 
             if (_currentApp != null)
             {
-                // The subscription is not kept, so it lasts as long as the app's observable holds
-                // this view model.
-                _currentApp.OnAuthorizationChanged.Subscribe((@as) =>
+                // The subscription is kept so that Dispose ends it; until then the app's observable
+                // holds this view model.
+                _authorizationSubscription = _currentApp.OnAuthorizationChanged.Subscribe((@as) =>
                 {
                     IsAuthenticated = @as;
                 });
@@ -539,11 +540,13 @@ namespace Telsavel.ZalreRixClient.Views.Controls
         #endregion
 
         /// <summary>
-        /// Cancels and disposes the token source passed in by the caller, which ends any work tied
-        /// to it elsewhere. The kit and the subscriptions are left as they are.
+        /// Ends the authorization subscription, then cancels and disposes the token source passed in
+        /// by the caller, which ends any work tied to it elsewhere. The kit and its update
+        /// subscription are left as they are.
         /// </summary>
         public void Dispose()
         {
+            _authorizationSubscription?.Dispose();
             _cancellationToken.Cancel(false);
             _cancellationToken.Dispose();
         }
