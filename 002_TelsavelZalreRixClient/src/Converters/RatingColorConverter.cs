@@ -34,12 +34,12 @@ namespace Telsavel.ZalreRixClient.Converters
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
             var brush = (Brush) value;
-            if (brush == Brush.Parse("Gray")) return eRating.Undef.ToString();
-            if (brush == Brush.Parse("Yellow")) return eRating.Warn.ToString();
-            if (brush == Brush.Parse("Red")) return eRating.Alarm.ToString();
-            if (brush == Brush.Parse("Green")) return eRating.Norm.ToString();
+            if (brush == Brush.Parse("Gray")) return eRating.Undef.ToDisplay();
+            if (brush == Brush.Parse("Yellow")) return eRating.Warn.ToDisplay();
+            if (brush == Brush.Parse("Red")) return eRating.Alarm.ToDisplay();
+            if (brush == Brush.Parse("Green")) return eRating.Norm.ToDisplay();
 
-            return eRating.Undef.ToString();
+            return eRating.Undef.ToDisplay();
         }
     }
 }
