@@ -1,7 +1,9 @@
+using System.Reactive.Linq;
 using System.Windows.Input;
 using Avalonia;
 using Avalonia.Headless.XUnit;
 using Grpc.Core;
+using ReactiveUI;
 using Telsavel.ZalreRix.Interface;
 using Telsavel.ZalreRixClient;
 using Telsavel.ZalreRixClient.Converters;
@@ -22,6 +24,8 @@ public class WindowJobTests : IClassFixture<ServerFixture>
     // The kit of one panel, on the test's server; Settings.Default.Servers stays as the other client tests set it.
     private static readonly string _address = $"http://127.0.0.1:{ZalreRixConfig.ClientPort}";
     private readonly Kit _kit = new(_address);
+    // Nothing listens here, so each call fails at once as Unavailable.
+    private const string _deadAddress = "http://127.0.0.1:1";
 
     public WindowJobTests(ServerFixture server)
     {
@@ -99,6 +103,31 @@ public class WindowJobTests : IClassFixture<ServerFixture>
         {
             command.Execute(null);
             Assert.Equal(state, (await WaitFor(() => _client.GetKitDetailsAsync(handshake).ResponseAsync, a => a.State == state)).State);
+        }
+    }
+
+    [AvaloniaFact]
+    public async Task KitPanelSwitchEndsWithItsOutcomeShown()
+    {
+        using var panel = new KitViewModel(_deadAddress, (App)Application.Current!, new CancellationTokenSource());
+
+        panel.TurnOff.Execute(null);
+        await ((IReactiveCommand)panel.TurnOff).IsExecuting.FirstAsync(a => !a);
+        Assert.EndsWith("Ошибка при выключении комплекта", panel.Message);
+    }
+
+    /// <summary>An archive or backup the server fails shows its error where a failed load does.</summary>
+    [AvaloniaFact]
+    public async Task SolutionsArchiveOrBackupFailureIsShown()
+    {
+        var vm = new SolutionsWindowViewModel(new Kit(_deadAddress));
+
+        foreach (var (command, parameter) in new (ICommand, object?)[] { (vm.SaveSolutions, new List<Solution> { new() }), (vm.Upload, null) })
+        {
+            vm.IsLoading = false;
+            command.Execute(parameter);
+            Assert.True(await WaitFor(() => Task.FromResult(vm.IsLoading), a => a));
+            Assert.Contains("Unavailable", vm.LoadStatus);
         }
     }
 
@@ -186,6 +215,30 @@ public class WindowJobTests : IClassFixture<ServerFixture>
         }
         finally
         {
+            await _client.SetKitSettingsAsync(old);
+            File.Delete("server.settings.json");
+        }
+    }
+
+    /// <summary>A folder in place of the server's settings file makes the kit fail the write.</summary>
+    [AvaloniaFact]
+    public async Task SettingsTheKitFailsToWriteShowAnError()
+    {
+        var old = await _client.GetKitSettingsAsync(new HandshakeRequest { Secret = _server.Secret });
+        Directory.CreateDirectory("server.settings.json");
+        try
+        {
+            var vm = new SettingsWindowViewModel(_kit);
+            await vm.Init();
+            vm.Premission = old.Premission + 1;
+            ((ICommand)vm.SaveSettings).Execute(null);
+
+            Assert.True(await WaitFor(() => Task.FromResult(vm.IsLoading), a => a));
+            Assert.Equal("Ошибка при записи настроек", vm.LoadStatus);
+        }
+        finally
+        {
+            Directory.Delete("server.settings.json");
             await _client.SetKitSettingsAsync(old);
             File.Delete("server.settings.json");
         }
