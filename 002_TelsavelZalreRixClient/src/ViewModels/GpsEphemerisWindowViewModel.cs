@@ -61,13 +61,13 @@ internal class GpsEphemerisWindowViewModel : ChildWindowViewModel
         // All three commands share the same can-execute stream, so upload, archive and delete
         // become available and unavailable together.
         _uploadCommand = ReactiveCommand.CreateFromTask(DoUpload,
-                                                        this.WhenAnyValue(@_ => @_.IsAuthenticated));
+                                                this.WhenAnyValue(@_ => @_.IsAuthenticated));
 
         _saveCommand = ReactiveCommand.CreateFromTask<IList>(DoSaveGpsEphems,
-                                                             this.WhenAnyValue(@_ => @_.IsAuthenticated));
+                                                     this.WhenAnyValue(@_ => @_.IsAuthenticated));
 
         _deleteSavedCommand = ReactiveCommand.CreateFromTask<IList>(DoDeleteSavedGpsEphems,
-                                                                    this.WhenAnyValue(@_ => @_.IsAuthenticated));
+                                                            this.WhenAnyValue(@_ => @_.IsAuthenticated));
 
         // A failed upload, archive or delete is shown as a failed load is: LoadStatus holds the
         // exception message in place of the lists.
