@@ -25,7 +25,7 @@ public Keeper(Telsavel.ZalreRixServer.Kits.Kit kit)
    _server = new gRpcServer(gRpcService);
    // Starts one past the offline limit so the partner counts as offline until its first context
    // arrives.
-   _updateTimer = (int) ZalreRixConfig.OfflineTimeout + 1;
+   _updateTimer = ZalreRixConfig.OfflineTimeout + 1;
 }
 
 public Kit LocalKit { get; }
@@ -345,7 +345,7 @@ public void SelectMode()
       // Stage one: ProcessingKspstart until the kit's callback sets Ksp, with KSPTimeout to
       // finish.
       LocalKit.Status = eStatus.ProcessingKspstart;
-      _kspProcessingTimer = (int) ZalreRixConfig.KSPTimeout;
+      _kspProcessingTimer = ZalreRixConfig.KSPTimeout;
       Logger.Info($"Начало первого этапа переключения комплектов в роли {state}.");
       LocalKit.StartKSP(state, delegate
       {
@@ -366,7 +366,7 @@ public void SelectMode()
       }
 
       LocalKit.Status = eStatus.ProcessingKspend;
-      _kspProcessingTimer = (int) ZalreRixConfig.KSPTimeout;
+      _kspProcessingTimer = ZalreRixConfig.KSPTimeout;
       Logger.Info("Начало второго этапа переключения комплектов.");
       LocalKit.EndKSP(delegate
       {

@@ -19,13 +19,11 @@ namespace Telsavel.ZalreRixServer.Keepers
         public gRpcServer(KeeperRpcService keeperRpcService)
         {
             _keeperRpcService = keeperRpcService;
-            Server server = new Server
+            _server = new Server
             {
                 Ports = {new ServerPort("0.0.0.0", ZalreRixConfig.KeeperPort, ServerCredentials.Insecure)},
                 Services = {gRpcKeeperService.BindService(_keeperRpcService)}
             };
-
-            _server = server;
             _server.Start();
         }
 

@@ -261,8 +261,8 @@ namespace Telsavel.ZalreRixServer.Services
                     {
                         Id = ObjectId.GenerateNewId(),
                         ReceivedTime = DateTime.Parse(solution.ReceivedTime, CultureInfo.InvariantCulture),
-                        Title = solution.Title.ToString(),
-                        SolutionStatus = solution.SolutionStatus.ToString(),
+                        Title = solution.Title,
+                        SolutionStatus = solution.SolutionStatus,
                         Longitude = solution.Longitude,
                         Latitude = solution.Latitude,
                         LongitudeSt = solution.LongitudeSt,
