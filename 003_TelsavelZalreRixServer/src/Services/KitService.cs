@@ -147,24 +147,24 @@ namespace Telsavel.ZalreRixServer.Services
             // to that id's packet type. Ids 47, 43, 71 and 723 map to position, range, GPS
             // ephemeris and GLONASS ephemeris. The cast throws if a packet with that id is of a
             // different class.
-            _receiver.OnMessage.Where(a => a.ProtocolId == "BinaryComNav")
+            _receiver.OnMessage.Where(a => a.ProtocolId == ComNavPacketBase.ComNavProtocolId)
                 .Cast<ComNavPacketBase>()
-                .Where(a => a.MessageId == 47)
+                .Where(a => a.MessageId == ComNavBinaryPsrPosPacket.ComNavMessageId)
                 .Cast<ComNavBinaryPsrPosPacket>()
                 .Subscribe(AddPsRangePos);
-            _receiver.OnMessage.Where(a => a.ProtocolId == "BinaryComNav")
+            _receiver.OnMessage.Where(a => a.ProtocolId == ComNavPacketBase.ComNavProtocolId)
                 .Cast<ComNavPacketBase>()
-                .Where(a => a.MessageId == 43)
+                .Where(a => a.MessageId == ComNavBinaryRangePacket.ComNavMessageId)
                 .Cast<ComNavBinaryRangePacket>()
                 .Subscribe(AddSatelliteDetail);
-            _receiver.OnMessage.Where(a => a.ProtocolId == "BinaryComNav")
+            _receiver.OnMessage.Where(a => a.ProtocolId == ComNavPacketBase.ComNavProtocolId)
                 .Cast<ComNavPacketBase>()
-                .Where(a => a.MessageId == 71)
+                .Where(a => a.MessageId == ComNavBinaryGpsEphemPacket.ComNavMessageId)
                 .Cast<ComNavBinaryGpsEphemPacket>()
                 .Subscribe(AddGpsEphemeris);
-            _receiver.OnMessage.Where(a => a.ProtocolId == "BinaryComNav")
+            _receiver.OnMessage.Where(a => a.ProtocolId == ComNavPacketBase.ComNavProtocolId)
                 .Cast<ComNavPacketBase>()
-                .Where(a => a.MessageId == 723)
+                .Where(a => a.MessageId == ComNavBinaryGloEphemPacket.ComNavMessageId)
                 .Cast<ComNavBinaryGloEphemPacket>()
                 .Subscribe(AddGloEphemeris);
             // Set directly, not through UpdateStatus, so the service reports Work once Init
