@@ -48,7 +48,7 @@ namespace Telsavel.ZalreRixServer.Keepers
             try
             {
 
-                _keeper.putIncomigContext(_keeper.gRpcService.Handshake(_keeper.getOutcomigContext(), 200));
+                _keeper.putIncomingContext(_keeper.gRpcService.Handshake(_keeper.getOutgoingContext(), 200));
                 _keeper.Logger.Info($"Event: {eKeeperTaskEvent.HandshakeCompleted}");
                 _keeper.SelectMode();
                 Complete = true;

@@ -144,12 +144,12 @@ public void SelectMode()
          _taskQueue.Dequeue();
    }
 
-   public KitContext getOutcomigContext()
+   public KitContext getOutgoingContext()
    {
       return LocalKit.GetContext();
    }
 
-    public void putIncomigContext(KitContext ctx)
+    public void putIncomingContext(KitContext ctx)
     {
         if (!UpdateLink(ctx)) return;
         

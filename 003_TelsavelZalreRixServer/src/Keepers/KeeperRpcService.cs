@@ -58,7 +58,7 @@ namespace Telsavel.ZalreRixServer.Keepers
             var rsp = new KitContext();
             if (request.Secret == ZalreRixConfig.PairingSecret)
             {
-                rsp = _keeper.getOutcomigContext();
+                rsp = _keeper.getOutgoingContext();
             }
 
             return Task.FromResult(rsp);

@@ -107,9 +107,9 @@ namespace Telsavel.ZalreRixServer.Keepers
                 poll_timer = 0;
                 try
                 {
-                    _keeper.putIncomigContext(
+                    _keeper.putIncomingContext(
                         _keeper.gRpcService.Handshake(
-                            _keeper.getOutcomigContext(), cPollTimeout));
+                            _keeper.getOutgoingContext(), cPollTimeout));
                 }
                 catch
                 {
@@ -507,7 +507,7 @@ namespace Telsavel.ZalreRixServer.Keepers
                                 _keeper.Logger.Error("(3) Принято решение о выключении комплекса по причине исчерпания лимита на автоматические действия и аварии рабочего комплекта.");
                                 return eComplexAdvice.PutDown;
                             }
-                            if (!ZalreRixConfig.SwitсhToFailedKitForRecoveryReason)
+                            if (!ZalreRixConfig.SwitchToFailedKitForRecoveryReason)
                             {
                                 _keeper.Logger.Error("(4) Принято решение о выключении комплекса по причине аварии рабочего комплекта и отсутствия резерва.");
                                 return eComplexAdvice.PutDown;
@@ -538,7 +538,7 @@ namespace Telsavel.ZalreRixServer.Keepers
 
                         // A reserve with a bad rating is still tried when recovery by switching to
                         // a failed kit is allowed; otherwise the complex is shut down.
-                        if (ZalreRixConfig.SwitсhToFailedKitForRecoveryReason)
+                        if (ZalreRixConfig.SwitchToFailedKitForRecoveryReason)
                         {
                             _keeper.Logger.Info($"(9) Принято решение о попытке востановления комплекса путем применения действия {action1}");
                             return action1;
@@ -572,7 +572,7 @@ namespace Telsavel.ZalreRixServer.Keepers
 
                                 return eComplexAdvice.PutDown;
                             }
-                            if (!ZalreRixConfig.SwitсhToFailedKitForRecoveryReason)
+                            if (!ZalreRixConfig.SwitchToFailedKitForRecoveryReason)
                             {
                                 _keeper.Logger.Error("(4) Принято решение о выключении комплекса по причине аварии рабочего комплекта и отсутствия резерва.");
                                 return eComplexAdvice.PutDown;
@@ -599,7 +599,7 @@ namespace Telsavel.ZalreRixServer.Keepers
                             return action1;
                         }
 
-                        if (ZalreRixConfig.SwitсhToFailedKitForRecoveryReason)
+                        if (ZalreRixConfig.SwitchToFailedKitForRecoveryReason)
                         {
                             _keeper.Logger.Info($"(9) Принято решение о попытке востановления комплекса путем применения действия {action1}");
                             return action1;

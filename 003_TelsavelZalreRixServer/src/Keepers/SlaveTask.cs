@@ -102,9 +102,9 @@ namespace Telsavel.ZalreRixServer.Keepers
                 poll_timer = 0;
                 try
                 {
-                    _keeper.putIncomigContext(
+                    _keeper.putIncomingContext(
                         _keeper.gRpcService.Handshake(
-                            _keeper.getOutcomigContext(), cPollTimeout));
+                            _keeper.getOutgoingContext(), cPollTimeout));
                 }
                 catch
                 {

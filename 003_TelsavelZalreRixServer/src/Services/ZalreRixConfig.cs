@@ -47,7 +47,7 @@ namespace Telsavel.ZalreRixServer.Services;
         public static int KSPTimeout { get; } = Settings.Default.KSPTimeout;
         public static int OfflineTimeout { get; } = Settings.Default.OfflineTimeout;
         public static bool ShutdownComplexOnAlarmInSoloMode { get; } = Settings.Default.ShutdownComplexOnAlarmInSoloMode;
-        public static bool SwitсhToFailedKitForRecoveryReason { get; } = Settings.Default.SwitсhToFailedKitForRecoveryReason;
+        public static bool SwitchToFailedKitForRecoveryReason { get; } = Settings.Default.SwitсhToFailedKitForRecoveryReason;
         public static bool EnableComplexAutomationByDefault { get; } = Settings.Default.EnableComplexAutomationByDefault;
 
         /// <summary>

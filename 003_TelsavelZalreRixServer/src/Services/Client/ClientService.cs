@@ -10,9 +10,9 @@ namespace Telsavel.ZalreRixServer.Services.Client
                     _server = new ClientRpcServer();
                 }
 
-            public async Task Init(KitService kitServie)
+            public async Task Init(KitService kitService)
                 {
-                    var clientService = new ClientRpcService(kitServie);
+                    var clientService = new ClientRpcService(kitService);
                     await Task.Factory.StartNew(() =>
                         { _server.Init(clientService); });
                 }
