@@ -591,13 +591,13 @@ namespace Telsavel.ZalreRixServer.Services
             ed = ed.AddDays(1);
             ed = ed.AddSeconds(-1);
 
-            var solutions = await _mongo.GetGloEphems(sd, ed);
+            var ephemerides = await _mongo.GetGloEphems(sd, ed);
             var sb = new StringBuilder();
             sb.AppendLine(
                 "Дата/Время;Prn;freqo;satType;Reserved1;eWeek;eTime;tOffset;Nt;Reserved2;issue;health;posX;posY;posZ;velX;velY;velZ;LsAccX;LsAccY;LsAccZ;tau_n;delta_tau_n;gamma;Tk;P;Ft;age;Flags");
-            foreach (var solution in solutions)
+            foreach (var ephemeris in ephemerides)
             {
-                sb.AppendLine($"{solution.ReceivedTime};{solution.Prn};{solution.freqo};{solution.satType};{solution.Reserved1};{solution.eWeek};{solution.eTime};{solution.tOffset};{solution.Nt};{solution.Reserved2};{solution.issue};{solution.health};{solution.posX};{solution.posY};{solution.posZ};{solution.velX};{solution.velY};{solution.velZ};{solution.LsAccX};{solution.LsAccY};{solution.LsAccZ};{solution.tau_n};{solution.delta_tau_n};{solution.gamma};{solution.Tk};{solution.P};{solution.Ft};{solution.age};{solution.Flags}");
+                sb.AppendLine($"{ephemeris.ReceivedTime};{ephemeris.Prn};{ephemeris.freqo};{ephemeris.satType};{ephemeris.Reserved1};{ephemeris.eWeek};{ephemeris.eTime};{ephemeris.tOffset};{ephemeris.Nt};{ephemeris.Reserved2};{ephemeris.issue};{ephemeris.health};{ephemeris.posX};{ephemeris.posY};{ephemeris.posZ};{ephemeris.velX};{ephemeris.velY};{ephemeris.velZ};{ephemeris.LsAccX};{ephemeris.LsAccY};{ephemeris.LsAccZ};{ephemeris.tau_n};{ephemeris.delta_tau_n};{ephemeris.gamma};{ephemeris.Tk};{ephemeris.P};{ephemeris.Ft};{ephemeris.age};{ephemeris.Flags}");
             }
             await File.WriteAllTextAsync("GloEphem" + DateTime.Now.ToString("yyyy.MM.dd_HH.mm.ss") + ".csv",
                 sb.ToString(),
@@ -612,13 +612,13 @@ namespace Telsavel.ZalreRixServer.Services
             ed = ed.AddDays(1);
             ed = ed.AddSeconds(-1);
 
-            var solutions = await _mongo.GetGpsEphems(sd, ed);
+            var ephemerides = await _mongo.GetGpsEphems(sd, ed);
             var sb = new StringBuilder();
             sb.AppendLine(
                 "Дата/Время;wSize;blFlag;bHealth;Prn;bReserved;uMsgID;m_wIdleTime;iodc;accuracy;week;iode;tow;toe;toc;af0;af1;af2;Ms0;deltan;es;roota;omega0;i0;ws;omegaot;itoet;Cuc;Cus;Crc;Crs;Cic;Cis;tgd;tgd2");
-            foreach (var solution in solutions)
+            foreach (var ephemeris in ephemerides)
             {
-                sb.AppendLine($"{solution.ReceivedTime};{solution.wSize};{solution.blFlag};{solution.bHealth};{solution.Prn};{solution.bReserved};{solution.uMsgID};{solution.m_wIdleTime};{solution.iodc};{solution.accuracy};{solution.week};{solution.iode};{solution.tow};{solution.toe};{solution.toc};{solution.af0};{solution.af1};{solution.af2};{solution.Ms0};{solution.deltan};{solution.es};{solution.roota};{solution.omega0};{solution.i0};{solution.ws};{solution.omegaot};{solution.itoet};{solution.Cuc};{solution.Cus};{solution.Crc};{solution.Crs};{solution.Cic};{solution.Cis};{solution.tgd};{solution.tgd2}");
+                sb.AppendLine($"{ephemeris.ReceivedTime};{ephemeris.wSize};{ephemeris.blFlag};{ephemeris.bHealth};{ephemeris.Prn};{ephemeris.bReserved};{ephemeris.uMsgID};{ephemeris.m_wIdleTime};{ephemeris.iodc};{ephemeris.accuracy};{ephemeris.week};{ephemeris.iode};{ephemeris.tow};{ephemeris.toe};{ephemeris.toc};{ephemeris.af0};{ephemeris.af1};{ephemeris.af2};{ephemeris.Ms0};{ephemeris.deltan};{ephemeris.es};{ephemeris.roota};{ephemeris.omega0};{ephemeris.i0};{ephemeris.ws};{ephemeris.omegaot};{ephemeris.itoet};{ephemeris.Cuc};{ephemeris.Cus};{ephemeris.Crc};{ephemeris.Crs};{ephemeris.Cic};{ephemeris.Cis};{ephemeris.tgd};{ephemeris.tgd2}");
             }
             await File.WriteAllTextAsync("GpsEphem" + DateTime.Now.ToString("yyyy.MM.dd_HH.mm.ss") + ".csv",
                 sb.ToString(),
@@ -633,13 +633,13 @@ namespace Telsavel.ZalreRixServer.Services
             ed = ed.AddDays(1);
             ed = ed.AddSeconds(-1);
 
-            var solutions = await _mongo.GetSatelliteDetails(sd, ed);
+            var satellites = await _mongo.GetSatelliteDetails(sd, ed);
             var sb = new StringBuilder();
             sb.AppendLine(
                     "Дата/Время;Слот;Псевдодальность;Доплер;CN0");
-            foreach (var solution in solutions)
+            foreach (var satellite in satellites)
             {
-                sb.AppendLine($"{solution.UtcTime};{solution.PrnSlot};{solution.PsRange};{solution.Dopp};{solution.CN0}");
+                sb.AppendLine($"{satellite.UtcTime};{satellite.PrnSlot};{satellite.PsRange};{satellite.Dopp};{satellite.CN0}");
             }
             await File.WriteAllTextAsync("SatelliteDetail" + DateTime.Now.ToString("yyyy.MM.dd_HH.mm.ss") + ".csv",
                 sb.ToString(),
@@ -654,13 +654,13 @@ namespace Telsavel.ZalreRixServer.Services
             ed = ed.AddDays(1);
             ed = ed.AddSeconds(-1);
 
-            var solutions = await _mongo.GetKitRatings(sd, ed);
+            var ratings = await _mongo.GetKitRatings(sd, ed);
             var sb = new StringBuilder();
             sb.AppendLine(
                     "Дата/Время;СтатусБД;СтатусПриемника;СтатусКомплекта;СостояниеКомплекта;СтатусУдалКомплекта;СостояниеУдалКомплекта");
-            foreach (var solution in solutions)
+            foreach (var rating in ratings)
             {
-                sb.AppendLine($"{solution.UtcTime};{solution.DbRating};{solution.RecRating};{solution.Rating};{solution.State};{solution.RemoteRating};{solution.RemoteState}");
+                sb.AppendLine($"{rating.UtcTime};{rating.DbRating};{rating.RecRating};{rating.Rating};{rating.State};{rating.RemoteRating};{rating.RemoteState}");
             }
             await File.WriteAllTextAsync("KitRating" + DateTime.Now.ToString("yyyy.MM.dd_HH.mm.ss") + ".csv",
                 sb.ToString(),

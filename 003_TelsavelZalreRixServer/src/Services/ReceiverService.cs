@@ -75,41 +75,41 @@ namespace Telsavel.ZalreRixServer.Services
             {
                 try
                     {
-                        using var _control = new ComNavControl(_connection.DataStream);
+                        using var control = new ComNavControl(_connection.DataStream);
                         _logger.Info("Receiver Try Init");
-                        var flag = await _control.UnLogAll();
-                        if (flag) flag = await _control.UnLogAll();
-                        if (flag) flag = await _control.UnlockoutAll();
-                        if (flag) flag = await _control.LockoutSystem(ComNavSatelliteSystem.BD2);
-                        if (flag) flag = await _control.LockoutSystem(ComNavSatelliteSystem.GALILEO);
-                        if (flag) flag = await _control.LockoutSystem(ComNavSatelliteSystem.BD3);
-                        if (flag) flag = await _control.UnLockoutSystem(ComNavSatelliteSystem.GPS);
-                        if (flag) flag = await _control.UnLockoutSystem(ComNavSatelliteSystem.GLONASS);
+                        var flag = await control.UnLogAll();
+                        if (flag) flag = await control.UnLogAll();
+                        if (flag) flag = await control.UnlockoutAll();
+                        if (flag) flag = await control.LockoutSystem(ComNavSatelliteSystem.BD2);
+                        if (flag) flag = await control.LockoutSystem(ComNavSatelliteSystem.GALILEO);
+                        if (flag) flag = await control.LockoutSystem(ComNavSatelliteSystem.BD3);
+                        if (flag) flag = await control.UnLockoutSystem(ComNavSatelliteSystem.GPS);
+                        if (flag) flag = await control.UnLockoutSystem(ComNavSatelliteSystem.GLONASS);
                         if (flag)
-                            flag = await _control.LogCommand(eComNavMessage.PSRPOS,
+                            flag = await control.LogCommand(eComNavMessage.PSRPOS,
                                 format: eComNavFormat.Binary,
                                 trigger: eComNavTrigger.ONTIME,
                                 period: 1);
                         if(flag)
-                            flag = await _control.LogCommand(eComNavMessage.PSRDOP,
+                            flag = await control.LogCommand(eComNavMessage.PSRDOP,
                             format: eComNavFormat.Binary,
                             trigger: eComNavTrigger.ONTIME,
                             period: 1);
                         if (flag)
-                            flag = await _control.LogCommand(eComNavMessage.GPSEPHEM,
+                            flag = await control.LogCommand(eComNavMessage.GPSEPHEM,
                            format: eComNavFormat.Binary,
                            trigger: eComNavTrigger.ONCHANGED);
                         if (flag)
-                            flag = await _control.LogCommand(eComNavMessage.GLOEPHEMERIS,
+                            flag = await control.LogCommand(eComNavMessage.GLOEPHEMERIS,
                           format: eComNavFormat.Binary,
                           trigger: eComNavTrigger.ONCHANGED);
                         if (flag)
-                            flag = await _control.LogCommand(eComNavMessage.RANGE,
+                            flag = await control.LogCommand(eComNavMessage.RANGE,
                          format: eComNavFormat.Binary,
                          trigger: eComNavTrigger.ONTIME,
                          period: 60);
                         if (flag)
-                            flag = await _control.SaveConfig();
+                            flag = await control.SaveConfig();
 
                         if (flag)
                             Status = eServiceStatus.Work;
@@ -140,13 +140,13 @@ namespace Telsavel.ZalreRixServer.Services
 
         public async Task<bool> EnableGps()
             {
-                var  _control = new ComNavControl(_connection.DataStream);
+                var  control = new ComNavControl(_connection.DataStream);
                 try
                     {
                         _logger.Trace("ZalreRix Receiver enable gps");
-                        var flag = await _control.LockoutSystem(ComNavSatelliteSystem.GLONASS);
+                        var flag = await control.LockoutSystem(ComNavSatelliteSystem.GLONASS);
                         if (!flag) return false;
-                        flag = await _control.UnLockoutSystem(ComNavSatelliteSystem.GPS);
+                        flag = await control.UnLockoutSystem(ComNavSatelliteSystem.GPS);
                         if (!flag) return false;
                         return true;
                     }
@@ -157,18 +157,18 @@ namespace Telsavel.ZalreRixServer.Services
                     }
                 finally
                     {
-                       _control.Dispose();
+                       control.Dispose();
                     }
             }
         public async Task<bool> EnableGlonass()
             {
-                var _control = new ComNavControl(_connection.DataStream);
+                var control = new ComNavControl(_connection.DataStream);
                 try
                     {
                      _logger.Trace("ZalreRix Receiver enable glonass");
-                     var flag = await _control.LockoutSystem(ComNavSatelliteSystem.GPS);
+                     var flag = await control.LockoutSystem(ComNavSatelliteSystem.GPS);
                      if (!flag) return false;
-                     flag = await _control.UnLockoutSystem(ComNavSatelliteSystem.GLONASS);
+                     flag = await control.UnLockoutSystem(ComNavSatelliteSystem.GLONASS);
                      if (!flag) return false;
                      return true;
                     }
@@ -179,20 +179,20 @@ namespace Telsavel.ZalreRixServer.Services
                     }
                 finally
                     {
-                        _control.Dispose();
+                        control.Dispose();
                     }
 
             }
 
         public async Task<bool> EnableGpsGlonass()
             {
-                var _control = new ComNavControl(_connection.DataStream);
+                var control = new ComNavControl(_connection.DataStream);
                 try
                     {
                         _logger.Trace("ZalreRix Receiver enable glonass and gps");
-                        var flag = await _control.UnLockoutSystem(ComNavSatelliteSystem.GLONASS);
+                        var flag = await control.UnLockoutSystem(ComNavSatelliteSystem.GLONASS);
                         if (!flag) return false;
-                        flag = await _control.UnLockoutSystem(ComNavSatelliteSystem.GPS);
+                        flag = await control.UnLockoutSystem(ComNavSatelliteSystem.GPS);
                         if (!flag) return false;
                         return true;
                     }
@@ -203,7 +203,7 @@ namespace Telsavel.ZalreRixServer.Services
                     }
                 finally
                     {
-                      _control.Dispose();
+                      control.Dispose();
                     }
             }
 

@@ -78,13 +78,13 @@ namespace Telsavel.ZalreRixServer.Parsers.ComNav.Messages
       if ((long)count * 4 > buffer.Length - (long)offsetInBytes - 28)
         throw new ArgumentException($"PRN count {count} exceeds message length", nameof(buffer));
 
-      var pnss = new uint[count];
+      var prns = new uint[count];
       for (var i = 0; i < count; i++)
-        pnss[i] = BitConverter.ToUInt32(buffer, offsetInBytes + 28 + i * 4);
+        prns[i] = BitConverter.ToUInt32(buffer, offsetInBytes + 28 + i * 4);
 
       // PRNs are joined with ';', giving for example "3;17;22". A count of 0 gives an empty
       // string.
-      Prns = string.Join(";", pnss);
+      Prns = string.Join(";", prns);
     }
 
     #endregion
