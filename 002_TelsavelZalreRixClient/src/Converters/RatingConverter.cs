@@ -6,7 +6,7 @@ using Telsavel.ZalreRix.Interface;
 namespace Telsavel.ZalreRixClient.Converters
 {
     /// <summary>
-    /// Rating as Russian text, using the same wording as RatigHelper.ToDisplay.
+    /// Rating as Russian text, using the same wording as RatingHelper.ToDisplay.
     /// </summary>
     public class RatingConverter : IValueConverter
     {

@@ -203,7 +203,7 @@ namespace Telsavel.ZalreRixClient.Models
         }
         public async Task<List<Solution>> GetSolutionsAsync(int skip = 0)
         {
-            return await _service.GetSolutionsAysnc(skip);
+            return await _service.GetSolutionsAsync(skip);
         }
         public async Task<List<Solution>> GetSavedSolutionsAsync(int skip = 0)
         {
@@ -246,7 +246,7 @@ namespace Telsavel.ZalreRixClient.Models
         }
         public async Task<List<GloEphem>> GetSavedGloEphemsAsync(int skip = 0)
         {
-            return await _service.GetSavedGloEphemsAysnc(skip);
+            return await _service.GetSavedGloEphemsAsync(skip);
         }
         public async Task SaveGloEphemsAsync(List<GloEphem> items)
         {
@@ -281,7 +281,7 @@ namespace Telsavel.ZalreRixClient.Models
         }
         public async Task<List<GpsEphem>> GetSavedGpsEphemsAsync(int skip = 0)
         {
-            return await _service.GetSavedGpsEphemsAysnc(skip);
+            return await _service.GetSavedGpsEphemsAsync(skip);
         }
         public async Task SaveGpsEphemsAsync(List<GpsEphem> items)
         {
@@ -316,7 +316,7 @@ namespace Telsavel.ZalreRixClient.Models
         }
         public async Task<List<SatelliteDetail>> GetSavedSatelliteDetailsAsync(int skip = 0)
         {
-            return await _service.GetSavedSatelliteDetailsAysnc(skip);
+            return await _service.GetSavedSatelliteDetailsAsync(skip);
         }
         public async Task SaveSatelliteDetailsAsync(List<SatelliteDetail> items)
         {
@@ -351,7 +351,7 @@ namespace Telsavel.ZalreRixClient.Models
         }
         public async Task<List<KitRating>> GetSavedKitRatingsAsync(int skip = 0)
         {
-            return await _service.GetSavedKitRatingsAysnc(skip);
+            return await _service.GetSavedKitRatingsAsync(skip);
         }
         public async Task SaveKitRatingsAsync(List<KitRating> items)
         {

@@ -76,7 +76,7 @@ internal class KitServerService
     /// skip is passed as is; the page size is decided by the server, so callers advance skip by the
     /// number of items they got back.
     /// </summary>
-    internal async Task<List<Solution>> GetSolutionsAysnc(int skip)
+    internal async Task<List<Solution>> GetSolutionsAsync(int skip)
     {
         // ToList copies the repeated field into a plain List, so callers can change it without
         // touching the reply message.
@@ -138,7 +138,7 @@ internal class KitServerService
         return (await Service.GetGloEphemsAsync(new GetItems { Secret = _cSecret, Skip = skip }, deadline: DateTime.UtcNow.AddMilliseconds(_cRequestTimeout))).GloEphems.ToList();
     }
 
-    internal async Task<List<GloEphem>> GetSavedGloEphemsAysnc(int skip)
+    internal async Task<List<GloEphem>> GetSavedGloEphemsAsync(int skip)
     {
         return (await Service.GetSavedGloEphemsAsync(new GetItems { Secret = _cSecret, Skip = skip }, deadline: DateTime.UtcNow.AddMilliseconds(_cRequestTimeout))).GloEphems.ToList();
     }
@@ -184,7 +184,7 @@ internal class KitServerService
         return (await Service.GetGpsEphemsAsync(new GetItems { Secret = _cSecret, Skip = skip }, deadline: DateTime.UtcNow.AddMilliseconds(_cRequestTimeout))).GpsEphems.ToList();
     }
 
-    internal async Task<List<GpsEphem>> GetSavedGpsEphemsAysnc(int skip)
+    internal async Task<List<GpsEphem>> GetSavedGpsEphemsAsync(int skip)
     {
         return (await Service.GetSavedGpsEphemsAsync(new GetItems { Secret = _cSecret, Skip = skip }, deadline: DateTime.UtcNow.AddMilliseconds(_cRequestTimeout))).GpsEphems.ToList();
     }
@@ -230,7 +230,7 @@ internal class KitServerService
         return (await Service.GetSatelliteDetailsAsync(new GetItems { Secret = _cSecret, Skip = skip }, deadline: DateTime.UtcNow.AddMilliseconds(_cRequestTimeout))).SatelliteDetails.ToList();
     }
 
-    internal async Task<List<SatelliteDetail>> GetSavedSatelliteDetailsAysnc(int skip)
+    internal async Task<List<SatelliteDetail>> GetSavedSatelliteDetailsAsync(int skip)
     {
         return (await Service.GetSavedSatelliteDetailsAsync(new GetItems { Secret = _cSecret, Skip = skip }, deadline: DateTime.UtcNow.AddMilliseconds(_cRequestTimeout))).SatelliteDetails.ToList();
     }
@@ -276,7 +276,7 @@ internal class KitServerService
         return (await Service.GetKitRatingsAsync(new GetItems { Secret = _cSecret, Skip = skip }, deadline: DateTime.UtcNow.AddMilliseconds(_cRequestTimeout))).KitRatings.ToList();
     }
 
-    internal async Task<List<KitRating>> GetSavedKitRatingsAysnc(int skip)
+    internal async Task<List<KitRating>> GetSavedKitRatingsAsync(int skip)
     {
         return (await Service.GetSavedKitRatingsAsync(new GetItems { Secret = _cSecret, Skip = skip }, deadline: DateTime.UtcNow.AddMilliseconds(_cRequestTimeout))).KitRatings.ToList();
     }

@@ -9,19 +9,19 @@ namespace Telsavel.ZalreRixClient.Service
     /// </summary>
     internal class OpenChildWindowCommand : ICommand
     {
-        protected ViewModelBase _childWindowVeiwModel;
+        protected ViewModelBase _childWindowViewModel;
         private bool _canExecute = true;
 
-        public OpenChildWindowCommand(ViewModelBase childWindowVeiwModel)
+        public OpenChildWindowCommand(ViewModelBase childWindowViewModel)
         {
-            _childWindowVeiwModel = childWindowVeiwModel;
+            _childWindowViewModel = childWindowViewModel;
         }
 
         public event EventHandler? CanExecuteChanged;
 
         public bool CanExecute(object? parameter)
         {
-            if (_childWindowVeiwModel == null)
+            if (_childWindowViewModel == null)
                 return false;
 
             return _canExecute;
@@ -39,26 +39,26 @@ namespace Telsavel.ZalreRixClient.Service
 
             // The window is shown before Init runs, so the view model starts loading while already
             // visible.
-            app.DisplayRootRegistry.ShowPresentation(_childWindowVeiwModel);
-            await _childWindowVeiwModel.Init();
+            app.DisplayRootRegistry.ShowPresentation(_childWindowViewModel);
+            await _childWindowViewModel.Init();
         }
     }
 
     internal class CloseChildWindowCommand : ICommand
     {
-        protected ViewModelBase _childWindowVeiwModel;
+        protected ViewModelBase _childWindowViewModel;
         private bool _canExecute = true;
 
-        public CloseChildWindowCommand(ViewModelBase childWindowVeiwModel)
+        public CloseChildWindowCommand(ViewModelBase childWindowViewModel)
         {
-            _childWindowVeiwModel = childWindowVeiwModel;
+            _childWindowViewModel = childWindowViewModel;
         }
 
         public event EventHandler? CanExecuteChanged;
 
         public bool CanExecute(object? parameter)
         {
-            if (_childWindowVeiwModel == null)
+            if (_childWindowViewModel == null)
                 return false;
 
             return _canExecute;
@@ -69,25 +69,25 @@ namespace Telsavel.ZalreRixClient.Service
             var app = ((App)Avalonia.Application.Current);
 
             // Hides the presentation registered for this exact view model instance.
-            app.DisplayRootRegistry.HidePresentation(_childWindowVeiwModel);
+            app.DisplayRootRegistry.HidePresentation(_childWindowViewModel);
         }
     }
 
     internal class CloseMainWindowCommand : ICommand
     {
-        protected MainWindowViewModel _windowVeiwModel;
+        protected MainWindowViewModel _windowViewModel;
         private bool _canExecute = true;
 
-        public CloseMainWindowCommand(MainWindowViewModel windowVeiwModel)
+        public CloseMainWindowCommand(MainWindowViewModel windowViewModel)
         {
-            _windowVeiwModel = windowVeiwModel;
+            _windowViewModel = windowViewModel;
         }
 
         public event EventHandler? CanExecuteChanged;
 
         public bool CanExecute(object? parameter)
         {
-            if (_windowVeiwModel == null)
+            if (_windowViewModel == null)
                 return false;
 
             return _canExecute;

@@ -90,16 +90,16 @@ namespace Telsavel.ZalreRixClient.Views.Controls
             this.Message = $"{DateTime.Now:T} | " + "Успешная инициализация комплекта";
         }
 
-        private string _rating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Undef);
+        private string _rating = RatingHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Undef);
         private string _state = StateHelper.ToDisplay(Telsavel.ZalreRix.Interface.eState.Off);
 
-        private string _remoteRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Undef);
+        private string _remoteRating = RatingHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Undef);
         private string _remoteState = StateHelper.ToDisplay(Telsavel.ZalreRix.Interface.eState.Off);
 
-        private string _сomplexRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Undef);
+        private string _complexRating = RatingHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Undef);
 
-        private string _dbRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Undef);
-        private string _recRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Undef);
+        private string _dbRating = RatingHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Undef);
+        private string _recRating = RatingHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Undef);
 
         private string _kitDateTime = string.Empty;
         private string _label = KitLabelHelper.ToDisplay(Telsavel.ZalreRix.Interface.eKitLabel.Unset);
@@ -131,14 +131,14 @@ namespace Telsavel.ZalreRixClient.Views.Controls
             Label = obj.Label;
             Role = RoleHelper.ToDisplay(obj.Role);
 
-            Rating = RatigHelper.ToDisplay(obj.Rating);
+            Rating = RatingHelper.ToDisplay(obj.Rating);
             State = StateHelper.ToDisplay(obj.State);
 
-            RemoteRating = RatigHelper.ToDisplay(obj.RemoteRating);
+            RemoteRating = RatingHelper.ToDisplay(obj.RemoteRating);
             RemoteState = StateHelper.ToDisplay(obj.RemoteState);
 
-            DbRating = RatigHelper.ToDisplay(obj.DbRating);
-            RecRating = RatigHelper.ToDisplay(obj.RecRating);
+            DbRating = RatingHelper.ToDisplay(obj.DbRating);
+            RecRating = RatingHelper.ToDisplay(obj.RecRating);
 
             // The "G" format depends on the current culture, for example 31.12.2023 13:05:07 under
             // a Russian culture.
@@ -186,15 +186,15 @@ namespace Telsavel.ZalreRixClient.Views.Controls
             // the Idle side was mapped to NotAnalised above.
             if ((rating == Telsavel.ZalreRix.Interface.eRating.Alarm) && (remRating == Telsavel.ZalreRix.Interface.eRating.Alarm))
             {
-                ComplexRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Alarm);
+                ComplexRating = RatingHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Alarm);
             }
             else if ((rating == Telsavel.ZalreRix.Interface.eRating.Alarm) || (remRating == Telsavel.ZalreRix.Interface.eRating.Alarm))
             {
-                ComplexRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Warn);
+                ComplexRating = RatingHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Warn);
             }
             else
             {
-                ComplexRating = RatigHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Norm);
+                ComplexRating = RatingHelper.ToDisplay(Telsavel.ZalreRix.Interface.eRating.Norm);
             }
         }
 
@@ -310,16 +310,16 @@ namespace Telsavel.ZalreRixClient.Views.Controls
 
         public string ComplexRating
         {
-            get { return _сomplexRating; }
+            get { return _complexRating; }
             private set
             {
-                if (Equals(_сomplexRating, value))
+                if (Equals(_complexRating, value))
                 {
                     return;
                 }
 
-                this.RaiseAndSetIfChanged(ref _сomplexRating, value);
-                this.Message =$"{DateTime.Now:T} | " + $"Изменение оценки комплекса на {_сomplexRating}";
+                this.RaiseAndSetIfChanged(ref _complexRating, value);
+                this.Message =$"{DateTime.Now:T} | " + $"Изменение оценки комплекса на {_complexRating}";
             }
         }
 

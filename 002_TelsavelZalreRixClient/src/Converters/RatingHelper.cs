@@ -2,7 +2,7 @@ using Telsavel.ZalreRix.Interface;
 
 namespace Telsavel.ZalreRixClient.Converters
 {
-    public static class RatigHelper
+    public static class RatingHelper
     {
         public static string ToDisplay(this eRating rating)
         {
