@@ -157,24 +157,24 @@ namespace Telsavel.ZalreRixClient.Models
             // removed, so a title the server stops sending keeps its last values.
             foreach (var sol in details.Solutions)
             {
-                if (!Solutions.ContainsKey(sol.Title.ToString()))
+                if (!Solutions.ContainsKey(sol.Title))
                 {
-                    Solutions.Add(sol.Title.ToString(), new Solution());
+                    Solutions.Add(sol.Title, new Solution());
                 }
 
-                Solutions[sol.Title.ToString()].SolutionStatus=sol.SolutionStatus;
-                Solutions[sol.Title.ToString()].Longitude=sol.Longitude;
-                Solutions[sol.Title.ToString()].Latitude=sol.Latitude;
-                Solutions[sol.Title.ToString()].Delta=sol.Delta;
-                Solutions[sol.Title.ToString()].Rating=sol.Rating;
-                Solutions[sol.Title.ToString()].SolDateTime=sol.SolDateTime;
-                Solutions[sol.Title.ToString()].ReceivedTime = sol.ReceivedTime;
-                Solutions[sol.Title.ToString()].SolutionAgeSec = sol.SolutionAgeSec;
-                Solutions[sol.Title.ToString()].SolutionSats=sol.SolutionSats;
-                Solutions[sol.Title.ToString()].TracketSats=sol.TracketSats;
-                Solutions[sol.Title.ToString()].SolutionAgeSec=sol.SolutionAgeSec;
-                Solutions[sol.Title.ToString()].LongitudeSt=sol.LongitudeSt;
-                Solutions[sol.Title.ToString()].LatitudeSt=sol.LatitudeSt;
+                Solutions[sol.Title].SolutionStatus=sol.SolutionStatus;
+                Solutions[sol.Title].Longitude=sol.Longitude;
+                Solutions[sol.Title].Latitude=sol.Latitude;
+                Solutions[sol.Title].Delta=sol.Delta;
+                Solutions[sol.Title].Rating=sol.Rating;
+                Solutions[sol.Title].SolDateTime=sol.SolDateTime;
+                Solutions[sol.Title].ReceivedTime = sol.ReceivedTime;
+                Solutions[sol.Title].SolutionAgeSec = sol.SolutionAgeSec;
+                Solutions[sol.Title].SolutionSats=sol.SolutionSats;
+                Solutions[sol.Title].TracketSats=sol.TracketSats;
+                Solutions[sol.Title].SolutionAgeSec=sol.SolutionAgeSec;
+                Solutions[sol.Title].LongitudeSt=sol.LongitudeSt;
+                Solutions[sol.Title].LatitudeSt=sol.LatitudeSt;
             }
 
             // Raised on the worker thread that ran the tick, not the UI thread, so subscribers

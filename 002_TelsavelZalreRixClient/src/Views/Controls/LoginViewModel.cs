@@ -22,7 +22,7 @@ namespace Telsavel.ZalreRixClient.Views.Controls
             // Sign-in is enabled only while both fields hold non-blank text and no one is signed
             // in; the guard re-evaluates on every change to the three properties.
             _loginCommand = ReactiveCommand.Create(DoLogin, this.WhenAnyValue(_ => _.UserName, _ => _.Password, _ => _.IsAuthenticated,
-                (_userName, _password, isAuthenticated) => !string.IsNullOrWhiteSpace(_userName) && !string.IsNullOrWhiteSpace(_password) && !isAuthenticated));
+                (userName, password, isAuthenticated) => !string.IsNullOrWhiteSpace(userName) && !string.IsNullOrWhiteSpace(password) && !isAuthenticated));
 
             // Sign-out is enabled exactly while IsAuthenticated is true, so the two buttons are
             // never enabled together.
